@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 using System.IO.Ports;
-using InTheHand.Net;
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Sockets;
 using System.Management;
 using Microsoft.VisualBasic;
 
@@ -146,7 +143,7 @@ namespace RenraTro
                 case (ZAC.ENCODE_TYPE.Greek):
                     resourceBytes = RenraTro.Properties.Resources.Greek;
                     break;
-                case (ZAC.ENCODE_TYPE.English):
+                case (ZAC.ENCODE_TYPE.DEFAULT):
                 // English is also used for any type not listed above.
                 default:
                     resourceBytes = RenraTro.Properties.Resources.English;

@@ -1,9 +1,5 @@
 using System;
 using System.Windows.Forms;
-using InTheHand.Net.Sockets;
-using InTheHand.Net;
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Ports;
 using System.Management;
 using System.Security.AccessControl;
 using Microsoft.VisualBasic;

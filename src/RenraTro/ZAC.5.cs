@@ -1,9 +1,7 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using InTheHand.Net.Bluetooth;
 using System.Xml.Serialization;
-using InTheHand.Net.Sockets;
 
 using System.Management;
 using Microsoft.VisualBasic.Logging;
@@ -45,19 +43,19 @@ namespace RenraTro
             // Fixed prompt lines are built from literals rather than read from the image. Each one
             // gets a freshly zeroed buffer, so any part the text does not fill stays zero.
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("File(s) failed", ref array, false);
             zacFile.startup.prompt[1].data.Add(array);
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("to transfer", ref array, false);
             zacFile.startup.prompt[1].data.Add(array);
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("All(1 by 1)", ref array, false);
             zacFile.startup.prompt[2].data.Add(array);
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("All(append)", ref array, false);
             zacFile.startup.prompt[2].data.Add(array);
             zacFile.startup.prompt[2].data.Add(this.GetFragmentArray(rawdata, 17878u, 16u));
@@ -75,7 +73,7 @@ namespace RenraTro
             str = this.ArrayToPrompting(array, 0, array.Length);
             if (str == "6.Load Program")
             {
-                ZAC.memset(ref array, 0, 0, array.Length);
+                memset(ref array, 0, 0, array.Length);
                 this.PromptingToArray("6.Load Applicati", ref array, false);
                 zacFile.startup.prompt[3].data.Add(array);
             }
@@ -86,15 +84,15 @@ namespace RenraTro
             zacFile.startup.prompt[3].data.Add(this.GetFragmentArray(rawdata, 16345u, 21u));
             zacFile.startup.prompt[3].data.Add(this.GetFragmentArray(rawdata, 16366u, 21u));
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("1.Upload Port", ref array, false);
             zacFile.startup.prompt[4].data.Add(array);
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("2.Download Port", ref array, false);
             zacFile.startup.prompt[4].data.Add(array);
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("3.Baud Rate", ref array, false);
             zacFile.startup.prompt[4].data.Add(array);
             // Bytes 53..57 are the ASCII digits '5'..'9'. When an entry in the image starts with
@@ -126,7 +124,7 @@ namespace RenraTro
             }
             zacFile.startup.prompt[4].data.Add(this.GetFragmentArray(rawdata, 16933u, 21u));
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("1.Cousor Mode", ref array, false);
             zacFile.startup.prompt[4].data.Add(array);
             zacFile.startup.prompt[5].data.Add(this.GetFragmentArray(rawdata, 16387u, 16u));
@@ -134,7 +132,7 @@ namespace RenraTro
             zacFile.startup.prompt[5].data.Add(this.GetFragmentArray(rawdata, 16429u, 16u));
             zacFile.startup.prompt[5].data.Add(this.GetFragmentArray(rawdata, 16450u, 16u));
             array = new byte[16];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("RAM:", ref array, false);
             zacFile.startup.prompt[6].data.Add(array);
             zacFile.startup.prompt[6].data.Add(this.GetFragmentArray(rawdata, 16576u, 16u));
@@ -149,15 +147,15 @@ namespace RenraTro
             zacFile.startup.prompt[7].data.Add(this.GetFragmentArray(rawdata, 16765u, 16u));
             zacFile.startup.prompt[8].data.Add(this.GetFragmentArray(rawdata, 16954u, 21u));
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("lookup file via:", ref array, false);
             zacFile.startup.prompt[8].data.Add(array);
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("1. Cradle-USB", ref array, false);
             zacFile.startup.prompt[8].data.Add(array);
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("2. IrDA", ref array, false);
             zacFile.startup.prompt[8].data.Add(array);
             // The same renumbering applies here: a leading '4' becomes '3', which places this
@@ -168,24 +166,24 @@ namespace RenraTro
             }
             zacFile.startup.prompt[8].data.Add(this.GetFragmentArray(rawdata, 17038u, 21u));
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("4. Ethernet", ref array, false);
             zacFile.startup.prompt[8].data.Add(array);
             zacFile.startup.prompt[9].data.Add(this.GetFragmentArray(rawdata, 17080u, 21u));
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("or lookup file", ref array, false);
             zacFile.startup.prompt[9].data.Add(array);
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("via:", ref array, false);
             zacFile.startup.prompt[9].data.Add(array);
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("1. Cradle-USB", ref array, false);
             zacFile.startup.prompt[9].data.Add(array);
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("2. IrDA", ref array, false);
             zacFile.startup.prompt[9].data.Add(array);
             // A leading '4' becomes '3' here as well, to follow the fixed "1." and "2." lines.
@@ -201,11 +199,11 @@ namespace RenraTro
             zacFile.startup.prompt[10].data.Add(this.GetFragmentArray(rawdata, 17269u, 21u));
             zacFile.startup.prompt[10].data.Add(this.GetFragmentArray(rawdata, 17290u, 21u));
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("1.Turn B/L OFF", ref array, false);
             zacFile.startup.prompt[11].data.Add(array);
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("2.Turn B/L ON", ref array, false);
             zacFile.startup.prompt[11].data.Add(array);
             zacFile.startup.prompt[11].data.Add(this.GetFragmentArray(rawdata, 17353u, 21u));
@@ -223,7 +221,7 @@ namespace RenraTro
             zacFile.startup.prompt[13].data.Add(this.GetFragmentArray(rawdata, 17584u, 21u));
             zacFile.startup.prompt[14].data.Add(this.GetFragmentArray(rawdata, 17605u, 21u));
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("Download:", ref array, false);
             zacFile.startup.prompt[14].data.Add(array);
             zacFile.startup.prompt[14].data.Add(this.GetFragmentArray(rawdata, 17647u, 21u));
@@ -231,7 +229,7 @@ namespace RenraTro
             zacFile.startup.prompt[14].data.Add(this.GetFragmentArray(rawdata, 17689u, 21u));
             zacFile.startup.prompt[14].data.Add(this.GetFragmentArray(rawdata, 17710u, 21u));
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("Prompt:", ref array, false);
             zacFile.startup.prompt[14].data.Add(array);
             zacFile.startup.prompt[14].data.Add(this.GetFragmentArray(rawdata, 17752u, 21u));
@@ -256,12 +254,12 @@ namespace RenraTro
             zacFile.startup.prompt[19].data.Add(this.GetFragmentArray(rawdata, 18109u, 16u));
             zacFile.startup.prompt[20].data.Add(this.GetFragmentArray(rawdata, 18130u, 16u));
             array = new byte[16];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("7>Yes 9>No", ref array, false);
             zacFile.startup.prompt[20].data.Add(array);
             zacFile.startup.prompt[20].data.Add(this.GetFragmentArray(rawdata, 18172u, 16u));
             array = new byte[16];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("1>Yes 3>No", ref array, false);
             zacFile.startup.prompt[20].data.Add(array);
             zacFile.startup.prompt[20].data.Add(this.GetFragmentArray(rawdata, 18214u, 16u));
@@ -273,30 +271,30 @@ namespace RenraTro
             zacFile.startup.prompt[23].data.Add(this.GetFragmentArray(rawdata, 18340u, 16u));
             zacFile.startup.prompt[23].data.Add(this.GetFragmentArray(rawdata, 18361u, 16u));
             array = new byte[16];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("Press ESC to", ref array, false);
             zacFile.startup.prompt[23].data.Add(array);
             array = new byte[16];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("cancel", ref array, false);
             zacFile.startup.prompt[23].data.Add(array);
             zacFile.startup.prompt[24].data.Add(this.GetFragmentArray(rawdata, 18424u, 16u));
             zacFile.startup.prompt[24].data.Add(this.GetFragmentArray(rawdata, 18445u, 16u));
             zacFile.startup.prompt[24].data.Add(this.GetFragmentArray(rawdata, 18466u, 16u));
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("Invalid", ref array, false);
             zacFile.startup.prompt[25].data.Add(array);
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("Phone Number", ref array, false);
             zacFile.startup.prompt[25].data.Add(array);
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("Press any key", ref array, false);
             zacFile.startup.prompt[25].data.Add(array);
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("to exit!!", ref array, false);
             zacFile.startup.prompt[25].data.Add(array);
             zacFile.startup.prompt[26].data.Add(this.GetFragmentArray(rawdata, 18487u, 21u));
@@ -314,28 +312,28 @@ namespace RenraTro
             zacFile.startup.prompt[28].data.Add(this.GetFragmentArray(rawdata, 19345u, 21u));
             zacFile.startup.prompt[28].data.Add(this.GetFragmentArray(rawdata, 19366u, 21u));
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("", ref array, false);
             zacFile.startup.prompt[28].data.Add(array);
             zacFile.startup.prompt[28].data.Add(this.GetFragmentArray(rawdata, 19387u, 21u));
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("Please any key", ref array, false);
             zacFile.startup.prompt[28].data.Add(array);
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("", ref array, false);
             zacFile.startup.prompt[28].data.Add(array);
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("", ref array, false);
             zacFile.startup.prompt[28].data.Add(array);
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("F8:Edit  F9:Del", ref array, false);
             zacFile.startup.prompt[29].data.Add(array);
             array = new byte[21];
-            ZAC.memset(ref array, 0, 0, array.Length);
+            memset(ref array, 0, 0, array.Length);
             this.PromptingToArray("[Enter]: Select", ref array, false);
             zacFile.startup.prompt[29].data.Add(array);
             zacFile.startup.prompt[29].data.Add(this.GetFragmentArray(rawdata, 18823u, 21u));
@@ -374,7 +372,7 @@ namespace RenraTro
                 if ((rawdata[18945 + i] < 48 || rawdata[18945 + i] > 57) && rawdata[18945 + i] != 0)
                 {
                     zacFile.security.Password10 = new byte[10];
-                    ZAC.memset(ref zacFile.security.Password10, 0, 0, 10);
+                    memset(ref zacFile.security.Password10, 0, 0, 10);
                     break;
                 }
             }
@@ -403,7 +401,7 @@ namespace RenraTro
                 if ((rawdata[19159 + i] < 48 || rawdata[19159 + i] > 57) && rawdata[19159 + i] != 0)
                 {
                     zacFile.security.Password5 = new byte[5];
-                    ZAC.memset(ref zacFile.security.Password5, 0, 0, 5);
+                    memset(ref zacFile.security.Password5, 0, 0, 5);
                     break;
                 }
             }
@@ -418,7 +416,7 @@ namespace RenraTro
                 // The filename buffer is 16 bytes, but only the first 8 come from the image; the
                 // remaining 8 stay zero.
                 zacFile.data_file[i].filename = new byte[16];
-                ZAC.memset(ref zacFile.data_file[i].filename, 0, 0, 16);
+                memset(ref zacFile.data_file[i].filename, 0, 0, 16);
                 array = this.ExtractByteArray(rawdata, 4571 + 1215 * i, 8);
                 Array.Copy(array, 0, zacFile.data_file[i].filename, 0, 8);
             }
@@ -905,9 +903,9 @@ namespace RenraTro
                 zacFile.ccd.ue.EAN13First0CantTransmitted = false;
             }
             // Both 10-byte text buffers are emptied, and their lengths reset to zero to match.
-            ZAC.memset(ref zacFile.ccd.text[0].text, 0, 0, 10);
+            memset(ref zacFile.ccd.text[0].text, 0, 0, 10);
             zacFile.ccd.text[0].length = 0;
-            ZAC.memset(ref zacFile.ccd.text[1].text, 0, 0, 10);
+            memset(ref zacFile.ccd.text[1].text, 0, 0, 10);
             zacFile.ccd.text[1].length = 0;
             // Ten menus and ten forms are loaded, but only the first three lookups. The image
             // strides are 350 bytes for menus, 122 for lookups and 1215 for forms.

@@ -152,7 +152,7 @@ namespace RenraTro
             return data;
         }
 
-        private void PromptingToArray(string str, ref byte[] data, bool reset)
+        private void PromptingToArray(string str, ref byte[] data, bool reset = true)
         {
             byte[] unicodeBytes;
             byte[] temp;

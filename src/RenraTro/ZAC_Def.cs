@@ -1156,12 +1156,40 @@ namespace RenraTro
         public enum PROJ_NAME
         {
             CALVERIO = 0,
-            CODESOFT = 1,
+            QUANEREL = 1,
             PRIRIRO = 2,
             /// <summary>
             /// NONE is 0xff, so every value of this enum fits in one byte.
             /// </summary>
             NONE = 0xff
+        }
+        /// <summary>
+        /// Targets of a menu item, a form's next and Esc: 0 ends the task (the terminal's main
+        /// screen, "Main" in the editor's lists), 1 to 10 are forms 0 to 9, 11 to 20 menus 0 to 9.
+        /// </summary>
+        public enum GOTO
+        {
+            End = 0,
+            Main = 1,
+            Form1, Form2, Form3, Form4, Form5, Form6, Form7, Form8, Form9,
+            Menu0 = 11,
+            Menu1, Menu2, Menu3, Menu4, Menu5, Menu6, Menu7, Menu8, Menu9
+        }
+        /// <summary>
+        /// Form item data types as the simulator treats them, by the editor's type list: 0 Nil,
+        /// 8 Fixed Data, 9 Prompt, 10 Counter, 11 Passdown, 16 Date, 17 Time. Hidden is no type
+        /// of the editor's list.
+        /// </summary>
+        public enum ITEM_TYPE
+        {
+            None = 0,
+            CompanyName = 8,
+            Version = 9,
+            SerialNO = 10,
+            NodeID = 11,
+            Date = 16,
+            Time = 17,
+            Hidden = 18
         }
         /// <summary> This structures are being saved into the ZAC file, which can be then opened in the Calverio Application Creator Software </summary>
         public struct ZACFile

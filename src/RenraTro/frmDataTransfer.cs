@@ -55,7 +55,7 @@ namespace RenraTro
         private bool IsOpen;
 
         //declare Port
-        public SerialPort hComm = new SerialPort();
+        public System.IO.Ports.SerialPort hComm = new System.IO.Ports.SerialPort();
         /// <summary>
         /// This is a Jet database file; its SETTINGS table holds one binary Content row per named
         /// entry.

@@ -3,7 +3,7 @@ using System.Text;
 using System.IO.Ports;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using ZAC;
+using static RenraTro.ZAC;
 namespace RenraTro
 {
     public class frmLookup : Form {

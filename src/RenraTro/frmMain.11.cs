@@ -9,7 +9,6 @@ using System.Windows.Forms;
 
 using Microsoft.VisualBasic;
 using Microsoft.Win32;
-using InTheHand.Net.Sockets;
 using System.Management;
 
 #endregion

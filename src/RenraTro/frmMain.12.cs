@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Drawing;
 using System.Windows.Forms;
 
 //*****************************************************************************
@@ -782,6 +783,175 @@ namespace RenraTro
             selectedItem = lvwForm.GetItemAt(e.X, e.Y);
             // The click X position is kept so later handling can tell which column was hit.
             X_Axis = e.X;
+        }
+
+        /// <summary>
+        /// Opens the in-place editor of the clicked cell, as lvwMenu_Click does: columns 1 to 6
+        /// are data type, prompt, input type, min, max and variable. Gray cells don't apply to the
+        /// row's data type and open nothing.
+        /// </summary>
+        private void lvwForm_Click(object sender, EventArgs e)
+        {
+            bool portuguese = proj_alias == ZAC.PROJ_NAME.PRIRIRO && cbxLanguage.Text == "Português";
+            int right = lvwForm.Columns[0].Width;
+            int left = 0;
+            int idx = 0;
+
+            for (idx = 0; idx < lvwForm.Columns.Count - 1; idx++)
+            {
+                if (X_Axis > left && X_Axis < right) break;
+                left = right;
+                right += lvwForm.Columns[idx + 1].Width;
+            }
+            if (selectedItem == null || idx == 0 || idx > 6 || selectedItem.SubItems[idx].ForeColor == Color.Gray) return;
+
+            Control editor = new Control[] { null, cbxForm_DataType, txtForm_Prompt, cbxForm_InputType, cbxForm_Min, cbxForm_Max, cbxForm_Variables }[idx];
+            Setting = true;
+            if (idx == 1)
+            {
+                cbxForm_DataType.Items.Clear();
+                cbxForm_DataType.Items.AddRange(portuguese
+                    ? new string[] { "Nada", "Texto", "Inteiro", "Real", "Letra", "Auto [+/-]", "Boolean", "Arq.Tab", "Dado fixo", "Prompt", "Contador", "Passar adiante", "Extensão", "Pausa", "Alfanumérico", "MSQI", "Data", "Hora", "Acumulador" }
+                    : new string[] { "Nil", "Text", "Integer", "Real", "Letter", "Auto [+/-]", "Boolean", "Lookup", "Fixed Data", "Prompt", "Counter", "Passdown", "Extension", "Pause", "Alphmeric", "MSQI", "Date", "Time", "Accumulator" });
+            }
+            else if (idx == 6)
+            {
+                // The labels of WriteFormItem: Nil, then three groups of eight.
+                string[] groups = zacFile.form[idxForm].lookup == 0 ? new string[] { "get v", "set v", "get&set v" }
+                    : portuguese ? new string[] { "Campo ", "-Campo ", "+Campo " } : new string[] { "Field", "-Field", "+Field" };
+                cbxForm_Variables.Items.Clear();
+                cbxForm_Variables.Items.Add(portuguese ? "Nada" : "Nil");
+                foreach (string group in groups)
+                    for (int i = 1; i <= 8; i++)
+                        cbxForm_Variables.Items.Add(group + i.ToString());
+            }
+            txtForm_Prompt.RightToLeft = (encode_type == ZAC.ENCODE_TYPE.Hebrew) ? RightToLeft.Yes : RightToLeft.No;
+            txtForm_Prompt.MaxLength = 21;
+            editor.Size = new Size(right - left, selectedItem.Bounds.Bottom - selectedItem.Bounds.Top);
+            editor.Location = new Point(left + selectedItem.Bounds.X, selectedItem.Bounds.Y);
+            editor.Text = selectedItem.SubItems[idx].Text;
+            editor.Show();
+            editor.Focus();
+            txtForm_Prompt.SelectAll();
+            Setting = false;
+        }
+
+        /// <summary>
+        /// Stores an in-place editor's value in its column of the selected row, then the rows
+        /// through WriteFormItem, and redraws them.
+        /// </summary>
+        private void StoreFormCell(int column, string text)
+        {
+            if (Setting || selectedItem == null) return;
+            lvwForm.Items[idxFormItem].SubItems[column].Text = text;
+            WriteFormItem();
+            LvwForm_Celltings(true, false);
+        }
+
+        private void cbxForm_DataType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            StoreFormCell(1, cbxForm_DataType.Text);
+        }
+
+        private void cbxForm_InputType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            StoreFormCell(3, cbxForm_InputType.Text);
+        }
+
+        private void cbxForm_Min_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            StoreFormCell(4, cbxForm_Min.Text);
+        }
+
+        private void cbxForm_Max_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            StoreFormCell(5, cbxForm_Max.Text);
+        }
+
+        private void cbxForm_Variables_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            StoreFormCell(6, cbxForm_Variables.Text);
+        }
+
+        private void cbxForm_DataType_Leave(object sender, EventArgs e)
+        {
+            cbxForm_DataType.Hide();
+        }
+
+        private void cbxForm_InputType_Leave(object sender, EventArgs e)
+        {
+            cbxForm_InputType.Hide();
+        }
+
+        private void cbxForm_Min_Leave(object sender, EventArgs e)
+        {
+            cbxForm_Min.Hide();
+        }
+
+        private void cbxForm_Max_Leave(object sender, EventArgs e)
+        {
+            cbxForm_Max.Hide();
+        }
+
+        private void cbxForm_Variables_Leave(object sender, EventArgs e)
+        {
+            cbxForm_Variables.Hide();
+        }
+
+        private void txtForm_Prompt_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Escape)
+            {
+                txtForm_Prompt_Leave(sender, e);
+            }
+        }
+
+        private void txtForm_Prompt_Leave(object sender, EventArgs e)
+        {
+            if (selectedItem != null && lvwForm.Items[idxFormItem].SubItems[2].Text != txtForm_Prompt.Text)
+            {
+                StoreFormCell(2, txtForm_Prompt.Text);
+            }
+            txtForm_Prompt.Hide();
+            ReleaseFocus();
+        }
+
+        /// <summary>
+        /// The code of a data type label of either language; Date, Time and Accumulator are
+        /// stored as 16, 17 and 32.
+        /// </summary>
+        private int IndexOfDataType(string text)
+        {
+            int index = IndexOfArray(new string[] { "Nil", "Text", "Integer", "Real", "Letter", "Auto [+/-]", "Boolean", "Lookup", "Fixed Data", "Prompt", "Counter", "Passdown", "Extension", "Pause", "Alphmeric", "MSQI", "Date", "Time" }, text);
+            if (index < 0)
+                index = IndexOfArray(new string[] { "Nada", "Texto", "Inteiro", "Real", "Letra", "Auto [+/-]", "Boolean", "Arq.Tab", "Dado fixo", "Prompt", "Contador", "Passar adiante", "Extensão", "Pausa", "Alfanumérico", "MSQI", "Data", "Hora" }, text);
+            if (text == "Accumulator" || text == "Acumulador")
+                index = 32;
+            return index;
+        }
+
+        /// <summary>
+        /// The More button of a row opens the dialog of its data type: Lookup items frmLookup,
+        /// Date and Time items frmShowTime, the others frmMore.
+        /// </summary>
+        private void btnMoreEdit_Click(object sender, EventArgs e)
+        {
+            ReleaseFocus();
+            int line = Array.IndexOf(btnMore, sender);
+            byte type = zacFile.form[idxForm].item[line].data_type;
+            Form dialog;
+
+            if (type == 7)
+                dialog = new frmLookup(zacFile, idxForm, line, cbxLanguage.Text);
+            else if (type == 16 || type == 17)
+                dialog = new frmShowTime(zacFile, idxForm, line, cbxLanguage.Text);
+            else
+                dialog = new frmMore(zacFile, idxForm, line, cbxLanguage.Text);
+            dialog.ShowDialog();
+            dialog.Dispose();
+
+            LvwForm_Celltings(true, false);
+            if (!ZAC_SaveFile) ZAC_Chenged(false);
         }
       
         #endregion

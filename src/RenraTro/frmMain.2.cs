@@ -9,10 +9,8 @@ using System.Net.Sockets;
 
 using System.Management;
 using System.Net.NetworkInformation;
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Sockets;
 
-using ZAC;
+using static RenraTro.ZAC;
 
 namespace RenraTro
 {

@@ -3,14 +3,10 @@ using System.IO;
 using System.Text;
 using System.Data.OleDb;
 using System.Data;
-using Calverio_Driver_Tools_v2;
-using Calverio_Driver_Tools_v2.CalverioDeviceLibrary;
 using Microsoft.VisualBasic;
 using Microsoft.Win32;
 
 using System.Windows.Forms;
-using RenraTro.UI;
-using MacroOperation;
 
 namespace RenraTro {
     public partial class frmMain : Form {

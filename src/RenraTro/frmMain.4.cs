@@ -6,9 +6,6 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.IO;
 using Microsoft.VisualBasic.FileIO;
-using InTheHand.Net.Ports;
-using InTheHand.Net.Sockets;
-using InTheHand.Net;
 using System.Management;
 using RenraTro;
 

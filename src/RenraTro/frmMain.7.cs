@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Management;
 using System.Diagnostics;
 
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Sockets;
 
 using Microsoft.Win32;
 

@@ -4,9 +4,6 @@ using System.Media;
 using System.Management;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using InTheHand.Net;
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Sockets;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -27,11 +24,11 @@ namespace RenraTro
 			{
 				// This early copy runs even while Setting is true, so loading the combo text into
 				// ccd.msi happens during a reload as well as on user edits.
-				this.zacFile.ccd.msi.Min = byte.Parse(this.cbxLMSI_Min.Text);
+				zacFile.ccd.msi.Min = byte.Parse(this.cbxLMSI_Min.Text);
 			}
 			if (Operators.CompareString(text3, "cbxLMSI_Max", false) == 0)
 			{
-				this.zacFile.ccd.msi.Max = byte.Parse(this.cbxLMSI_Max.Text);
+				zacFile.ccd.msi.Max = byte.Parse(this.cbxLMSI_Max.Text);
 			}
 			// Reloading a saved file sets Setting, so length limits still reach ccd.msi but
 			// nothing else is written back and the file is not marked changed.
@@ -45,34 +42,34 @@ namespace RenraTro
 				switch (comboBox.SelectedIndex)
 				{
 				case 1:
-					this.zacFile.ccd.msi.MSI_Flag = 133;
+					zacFile.ccd.msi.MSI_Flag = 133;
 					this.lblLMSI_2.Visible = true;
 					this.lblLMSI_3.Visible = false;
 					break;
 				case 2:
-					this.zacFile.ccd.msi.MSI_Flag = 197;
+					zacFile.ccd.msi.MSI_Flag = 197;
 					this.lblLMSI_2.Visible = true;
 					this.lblLMSI_3.Visible = false;
 					// Combo indices above 0 map to flag values the device reads; index 0 or any
 					// unlisted index falls to the default of 1 and hides both extra labels.
 					break;
 				case 3:
-					this.zacFile.ccd.msi.MSI_Flag = 131;
+					zacFile.ccd.msi.MSI_Flag = 131;
 					this.lblLMSI_2.Visible = true;
 					this.lblLMSI_3.Visible = true;
 					break;
 				case 4:
-					this.zacFile.ccd.msi.MSI_Flag = 203;
+					zacFile.ccd.msi.MSI_Flag = 203;
 					this.lblLMSI_2.Visible = true;
 					this.lblLMSI_3.Visible = true;
 					break;
 				case 5:
-					this.zacFile.ccd.msi.MSI_Flag = 195;
+					zacFile.ccd.msi.MSI_Flag = 195;
 					this.lblLMSI_2.Visible = true;
 					this.lblLMSI_3.Visible = true;
 					break;
 				default:
-					this.zacFile.ccd.msi.MSI_Flag = 1;
+					zacFile.ccd.msi.MSI_Flag = 1;
 					this.lblLMSI_2.Visible = false;
 					this.lblLMSI_3.Visible = false;
 					break;
@@ -82,13 +79,13 @@ namespace RenraTro
 			{
 				// Min and Max are written to both ccd.msi and symbology.Msi so the two copies stay
 				// equal; byte.Parse throws on empty or non-numeric text and on values above 255.
-				this.zacFile.ccd.msi.Min = byte.Parse(comboBox.Text);
-				this.zacFile.symbology.Msi.Min = byte.Parse(comboBox.Text);
+				zacFile.ccd.msi.Min = byte.Parse(comboBox.Text);
+				zacFile.symbology.Msi.Min = byte.Parse(comboBox.Text);
 			}
 			if (Operators.CompareString(text, "cbxLMSI_Max", false) == 0)
 			{
-				this.zacFile.ccd.msi.Max = byte.Parse(comboBox.Text);
-				this.zacFile.symbology.Msi.Max = byte.Parse(comboBox.Text);
+				zacFile.ccd.msi.Max = byte.Parse(comboBox.Text);
+				zacFile.symbology.Msi.Max = byte.Parse(comboBox.Text);
 			}
 			this.ZAC_Chenged(false);
 		}
@@ -119,29 +116,29 @@ namespace RenraTro
 			string text = checkBox.Name;
 			if (Operators.CompareString(text, "chkLS25_Enable", false) == 0)
 			{
-				this.zacFile.ccd.standard25.Enable = checkBox.Checked;
+				zacFile.ccd.standard25.Enable = checkBox.Checked;
 			}
 			if (Operators.CompareString(text, "chkLS25_1", false) == 0)
 			{
-				this.zacFile.ccd.standard25.ReadIATAEnable = checkBox.Checked;
+				zacFile.ccd.standard25.ReadIATAEnable = checkBox.Checked;
 			}
 			if (Operators.CompareString(text, "chkLS25_2", false) == 0)
 			{
-				this.zacFile.ccd.standard25.SendCheckDigit = checkBox.Checked;
+				zacFile.ccd.standard25.SendCheckDigit = checkBox.Checked;
 			}
 			if (Operators.CompareString(text, "chkLS25_3", false) == 0)
 			{
-				this.zacFile.ccd.standard25.CheckDigitVerification = checkBox.Checked;
+				zacFile.ccd.standard25.CheckDigitVerification = checkBox.Checked;
 				// Setting is raised while chkLS25_2 is changed in code, so the nested
 				// CheckedChanged it fires returns early and does not call ZAC_Chenged a second
 				// time.
 				this.Setting = true;
-				this.chkLS25_2.Enabled = this.zacFile.ccd.standard25.CheckDigitVerification;
+				this.chkLS25_2.Enabled = zacFile.ccd.standard25.CheckDigitVerification;
 				// Sending the check digit is only meaningful when it is verified, so turning
 				// verification off also clears SendCheckDigit in the data and on screen.
-				if (!this.zacFile.ccd.standard25.CheckDigitVerification)
+				if (!zacFile.ccd.standard25.CheckDigitVerification)
 				{
-					this.zacFile.ccd.standard25.SendCheckDigit = false;
+					zacFile.ccd.standard25.SendCheckDigit = false;
 					this.chkLS25_2.Checked = false;
 				}
 				this.Setting = false;
@@ -160,11 +157,11 @@ namespace RenraTro
 			string text = comboBox.Name;
 			if (Operators.CompareString(text, "cbxLS25_Min", false) == 0)
 			{
-				this.zacFile.ccd.standard25.Min = byte.Parse(comboBox.Text);
+				zacFile.ccd.standard25.Min = byte.Parse(comboBox.Text);
 			}
 			if (Operators.CompareString(text, "cbxLS25_Max", false) == 0)
 			{
-				this.zacFile.ccd.standard25.Max = byte.Parse(comboBox.Text);
+				zacFile.ccd.standard25.Max = byte.Parse(comboBox.Text);
 			}
 			this.ZAC_Chenged(false);
 		}
@@ -195,30 +192,30 @@ namespace RenraTro
 			string text = checkBox.Name;
 			if (Operators.CompareString(text, "chkLI25_Enable", false) == 0)
 			{
-				this.zacFile.ccd.industry25.Enable = checkBox.Checked;
+				zacFile.ccd.industry25.Enable = checkBox.Checked;
 				// Each flag is kept twice, as a bool in ccd and as a 0/1 byte in symbology; both
 				// must be updated together or the two copies drift apart.
-				this.zacFile.symbology.Ind25.Enable = (byte)(checked((!checkBox.Checked) ? 0 : 1));
+				zacFile.symbology.Ind25.Enable = (byte)(checked((!checkBox.Checked) ? 0 : 1));
 			}
 			else if (Operators.CompareString(text, "chkLI25_1", false) == 0)
 			{
-				this.zacFile.ccd.industry25.SendCheckDigit = checkBox.Checked;
-				this.zacFile.symbology.Ind25.TCD = (byte)(checked((!checkBox.Checked) ? 0 : 1));
+				zacFile.ccd.industry25.SendCheckDigit = checkBox.Checked;
+				zacFile.symbology.Ind25.TCD = (byte)(checked((!checkBox.Checked) ? 0 : 1));
 			}
 			else if (Operators.CompareString(text, "chkLI25_2", false) == 0)
 			{
-				this.zacFile.ccd.industry25.CheckDigitVerification = checkBox.Checked;
-				this.zacFile.symbology.Ind25.VCD = (byte)(checked((!checkBox.Checked) ? 0 : 1));
+				zacFile.ccd.industry25.CheckDigitVerification = checkBox.Checked;
+				zacFile.symbology.Ind25.VCD = (byte)(checked((!checkBox.Checked) ? 0 : 1));
 				// Setting suppresses the handler re-entry caused by changing chkLI25_1 below; it
 				// must be cleared afterwards or every later edit would be ignored.
 				this.Setting = true;
-				this.chkLI25_1.Enabled = this.zacFile.ccd.industry25.CheckDigitVerification;
-				if (!this.zacFile.ccd.industry25.CheckDigitVerification)
+				this.chkLI25_1.Enabled = zacFile.ccd.industry25.CheckDigitVerification;
+				if (!zacFile.ccd.industry25.CheckDigitVerification)
 				{
-					this.zacFile.ccd.industry25.SendCheckDigit = false;
+					zacFile.ccd.industry25.SendCheckDigit = false;
 					// Clearing TCD here keeps the symbology byte in line with SendCheckDigit,
 					// because the suppressed re-entry would not write it.
-					this.zacFile.symbology.Ind25.TCD = 0;
+					zacFile.symbology.Ind25.TCD = 0;
 					this.chkLI25_1.Checked = false;
 				}
 				this.Setting = false;
@@ -237,13 +234,13 @@ namespace RenraTro
 			string text = comboBox.Name;
 			if (Operators.CompareString(text, "cbxLI25_Min", false) == 0)
 			{
-				this.zacFile.ccd.industry25.Min = byte.Parse(comboBox.Text);
-				this.zacFile.symbology.Ind25.Min = byte.Parse(comboBox.Text);
+				zacFile.ccd.industry25.Min = byte.Parse(comboBox.Text);
+				zacFile.symbology.Ind25.Min = byte.Parse(comboBox.Text);
 			}
 			if (Operators.CompareString(text, "cbxLI25_Max", false) == 0)
 			{
-				this.zacFile.ccd.industry25.Max = byte.Parse(comboBox.Text);
-				this.zacFile.symbology.Ind25.Max = byte.Parse(comboBox.Text);
+				zacFile.ccd.industry25.Max = byte.Parse(comboBox.Text);
+				zacFile.symbology.Ind25.Max = byte.Parse(comboBox.Text);
 			}
 			this.ZAC_Chenged(false);
 		}
@@ -266,15 +263,15 @@ namespace RenraTro
 			string text = checkBox.Name;
 			if (Operators.CompareString(text, "chkLRSS14_Enable", false) == 0)
 			{
-				this.zacFile.ccd.rss14.Enable = checkBox.Checked;
+				zacFile.ccd.rss14.Enable = checkBox.Checked;
 			}
 			if (Operators.CompareString(text, "chkLRSS14L_Enable", false) == 0)
 			{
-				this.zacFile.ccd.rss14.Limited_Enable = checkBox.Checked;
+				zacFile.ccd.rss14.Limited_Enable = checkBox.Checked;
 			}
 			if (Operators.CompareString(text, "chkLRSS14E_Enable", false) == 0)
 			{
-				this.zacFile.ccd.rss14.Expanded_Enable = checkBox.Checked;
+				zacFile.ccd.rss14.Expanded_Enable = checkBox.Checked;
 			}
 			this.ZAC_Chenged(false);
 		}
@@ -290,11 +287,11 @@ namespace RenraTro
 			string text = comboBox.Name;
 			if (Operators.CompareString(text, "cbxLRSS14E_Min", false) == 0)
 			{
-				this.zacFile.ccd.rss14.RSS14E_Min = byte.Parse(comboBox.Text);
+				zacFile.ccd.rss14.RSS14E_Min = byte.Parse(comboBox.Text);
 			}
 			if (Operators.CompareString(text, "cbxLRSS14E_Max", false) == 0)
 			{
-				this.zacFile.ccd.rss14.RSS14E_Max = byte.Parse(comboBox.Text);
+				zacFile.ccd.rss14.RSS14E_Max = byte.Parse(comboBox.Text);
 			}
 			this.ZAC_Chenged(false);
 		}
@@ -325,11 +322,11 @@ namespace RenraTro
 			string text = checkBox.Name;
 			if (Operators.CompareString(text, "chkLC11_Enable", false) == 0)
 			{
-				this.zacFile.ccd.code11.Enable = checkBox.Checked;
+				zacFile.ccd.code11.Enable = checkBox.Checked;
 			}
 			if (Operators.CompareString(text, "chkLC11_1", false) == 0)
 			{
-				this.zacFile.ccd.code11.SendCheckDigit = checkBox.Checked;
+				zacFile.ccd.code11.SendCheckDigit = checkBox.Checked;
 				// Setting the combo back to index 0 fires cbxLC11_SelectedIndexChanged, which
 				// rewrites OneTwoCheckDigit to 1 and marks the file changed.
 				if (!checkBox.Checked && this.cbxLC11_nCheck.SelectedIndex != 0)
@@ -339,27 +336,27 @@ namespace RenraTro
 			}
 			if (Operators.CompareString(text, "chkLC11_2", false) == 0)
 			{
-				this.zacFile.ccd.code11.CheckDigitVerification = checkBox.Checked;
+				zacFile.ccd.code11.CheckDigitVerification = checkBox.Checked;
 				this.Setting = true;
-				this.chkLC11_1.Enabled = this.zacFile.ccd.code11.CheckDigitVerification;
+				this.chkLC11_1.Enabled = zacFile.ccd.code11.CheckDigitVerification;
 				// With verification on, an unset check-digit count of 0 becomes 1 so the device
 				// has a valid count; an existing count of 1 or 3 is kept.
-				if (this.zacFile.ccd.code11.CheckDigitVerification)
+				if (zacFile.ccd.code11.CheckDigitVerification)
 				{
-					if (this.zacFile.ccd.code11.OneTwoCheckDigit == 0)
+					if (zacFile.ccd.code11.OneTwoCheckDigit == 0)
 					{
 						this.cbxLC11_nCheck.SelectedIndex = 0;
-						this.zacFile.ccd.code11.OneTwoCheckDigit = 1;
+						zacFile.ccd.code11.OneTwoCheckDigit = 1;
 					}
 				}
 				else
 				{
 					this.chkLC11_1.Checked = false;
-					this.zacFile.ccd.code11.SendCheckDigit = false;
+					zacFile.ccd.code11.SendCheckDigit = false;
 					// Under Setting, the combo change does not re-enter the store logic, so
 					// OneTwoCheckDigit is reset to 0 explicitly right after it.
 					this.cbxLC11_nCheck.SelectedIndex = 0;
-					this.zacFile.ccd.code11.OneTwoCheckDigit = 0;
+					zacFile.ccd.code11.OneTwoCheckDigit = 0;
 				}
 				this.Setting = false;
 			}
@@ -396,15 +393,15 @@ namespace RenraTro
 				{
 					b = 3;
 				}
-				this.zacFile.ccd.code11.OneTwoCheckDigit = b;
+				zacFile.ccd.code11.OneTwoCheckDigit = b;
 			}
 			if (Operators.CompareString(text, "cbxLC11_Min", false) == 0)
 			{
-				this.zacFile.ccd.code11.Min = byte.Parse(comboBox.Text);
+				zacFile.ccd.code11.Min = byte.Parse(comboBox.Text);
 			}
 			if (Operators.CompareString(text, "cbxLC11_Max", false) == 0)
 			{
-				this.zacFile.ccd.code11.Max = byte.Parse(comboBox.Text);
+				zacFile.ccd.code11.Max = byte.Parse(comboBox.Text);
 			}
 			this.ZAC_Chenged(false);
 		}
@@ -433,28 +430,28 @@ namespace RenraTro
 			string text = checkBox.Name;
 			if (Operators.CompareString(text, "chkLMartix25_Enable", false) == 0)
 			{
-				this.zacFile.ccd.matrix25.Enable = checkBox.Checked;
+				zacFile.ccd.matrix25.Enable = checkBox.Checked;
 				// Same dual-storage rule as Industrial 2 of 5: the ccd bool and the symbology 0/1
 				// byte are written as a pair.
-				this.zacFile.symbology.Matrix25.Enable = (byte)(checked((!checkBox.Checked) ? 0 : 1));
+				zacFile.symbology.Matrix25.Enable = (byte)(checked((!checkBox.Checked) ? 0 : 1));
 			}
 			else if (Operators.CompareString(text, "chkLMartix25_1", false) == 0)
 			{
-				this.zacFile.ccd.matrix25.SendCheckDigit = checkBox.Checked;
-				this.zacFile.symbology.Matrix25.TCD = (byte)(checked((!checkBox.Checked) ? 0 : 1));
+				zacFile.ccd.matrix25.SendCheckDigit = checkBox.Checked;
+				zacFile.symbology.Matrix25.TCD = (byte)(checked((!checkBox.Checked) ? 0 : 1));
 			}
 			else if (Operators.CompareString(text, "chkLMartix25_2", false) == 0)
 			{
-				this.zacFile.ccd.matrix25.CheckDigitVerification = checkBox.Checked;
-				this.zacFile.symbology.Matrix25.VCD = (byte)(checked((!checkBox.Checked) ? 0 : 1));
+				zacFile.ccd.matrix25.CheckDigitVerification = checkBox.Checked;
+				zacFile.symbology.Matrix25.VCD = (byte)(checked((!checkBox.Checked) ? 0 : 1));
 				// Guards the programmatic uncheck of chkLMartix25_1 from re-running this handler
 				// and its ZAC_Chenged call.
 				this.Setting = true;
-				this.chkLMartix25_1.Enabled = this.zacFile.ccd.matrix25.CheckDigitVerification;
-				if (!this.zacFile.ccd.matrix25.CheckDigitVerification)
+				this.chkLMartix25_1.Enabled = zacFile.ccd.matrix25.CheckDigitVerification;
+				if (!zacFile.ccd.matrix25.CheckDigitVerification)
 				{
-					this.zacFile.ccd.matrix25.SendCheckDigit = false;
-					this.zacFile.symbology.Matrix25.TCD = 0;
+					zacFile.ccd.matrix25.SendCheckDigit = false;
+					zacFile.symbology.Matrix25.TCD = 0;
 					this.chkLMartix25_1.Checked = false;
 				}
 				this.Setting = false;
@@ -473,13 +470,13 @@ namespace RenraTro
 			string text = comboBox.Name;
 			if (Operators.CompareString(text, "cbxLMartix25_Min", false) == 0)
 			{
-				this.zacFile.ccd.matrix25.Min = byte.Parse(comboBox.Text);
-				this.zacFile.symbology.Matrix25.Min = byte.Parse(comboBox.Text);
+				zacFile.ccd.matrix25.Min = byte.Parse(comboBox.Text);
+				zacFile.symbology.Matrix25.Min = byte.Parse(comboBox.Text);
 			}
 			if (Operators.CompareString(text, "cbxLMartix25_Max", false) == 0)
 			{
-				this.zacFile.ccd.matrix25.Max = byte.Parse(comboBox.Text);
-				this.zacFile.symbology.Matrix25.Max = byte.Parse(comboBox.Text);
+				zacFile.ccd.matrix25.Max = byte.Parse(comboBox.Text);
+				zacFile.symbology.Matrix25.Max = byte.Parse(comboBox.Text);
 			}
 			this.ZAC_Chenged(false);
 		}
@@ -498,8 +495,8 @@ namespace RenraTro
 			}
 			if (Operators.CompareString(checkBox.Name, "chkLTelepen_Enable", false) == 0)
 			{
-				this.zacFile.ccd.telepen.Enable = checkBox.Checked;
-				this.zacFile.symbology.Telepen.Enable = (byte)(checked(checkBox.Checked ? 1 : 0));
+				zacFile.ccd.telepen.Enable = checkBox.Checked;
+				zacFile.symbology.Telepen.Enable = (byte)(checked(checkBox.Checked ? 1 : 0));
 			}
 			this.ZAC_Chenged(false);
 		}
@@ -516,15 +513,15 @@ namespace RenraTro
 			if (Operators.CompareString(text, "cbxTelepen_Mode", false) == 0)
 			{
 				// Mode is true only for the first entry; every other index stores false.
-				this.zacFile.ccd.telepen.Mode = (comboBox.SelectedIndex == 0);
+				zacFile.ccd.telepen.Mode = (comboBox.SelectedIndex == 0);
 			}
 			if (Operators.CompareString(text, "cbxLTelepen_Min", false) == 0)
 			{
-				this.zacFile.ccd.telepen.Min = byte.Parse(comboBox.Text);
+				zacFile.ccd.telepen.Min = byte.Parse(comboBox.Text);
 			}
 			if (Operators.CompareString(text, "cbxLTelepen_Max", false) == 0)
 			{
-				this.zacFile.ccd.telepen.Max = byte.Parse(comboBox.Text);
+				zacFile.ccd.telepen.Max = byte.Parse(comboBox.Text);
 			}
 			this.ZAC_Chenged(false);
 		}
@@ -541,14 +538,14 @@ namespace RenraTro
 			}
 			// The stored length is the character count of the text box, cast to a byte, so text
 			// longer than 255 characters would wrap the length value.
-			this.PromptingToArray(this.txtLaser_Preambe.Text, ref this.zacFile.ccd.text[0].text);
-			this.zacFile.ccd.text[0].length = (byte)this.txtLaser_Preambe.Text.Length;
-			this.PromptingToArray(this.txtLaser_Postambe.Text, ref this.zacFile.ccd.text[1].text);
-			this.zacFile.ccd.text[1].length = (byte)this.txtLaser_Postambe.Text.Length;
+			this.PromptingToArray(this.txtLaser_Preambe.Text, ref zacFile.ccd.text[0].text);
+			zacFile.ccd.text[0].length = (byte)this.txtLaser_Preambe.Text.Length;
+			this.PromptingToArray(this.txtLaser_Postambe.Text, ref zacFile.ccd.text[1].text);
+			zacFile.ccd.text[1].length = (byte)this.txtLaser_Postambe.Text.Length;
 			this.ZAC_Chenged(false);
 			// Message entries 33 and 0 supply the confirmation text and caption from the localised
 			// message table.
-			MessageBox.Show(this.Message[33], this.Message[0], MessageBoxButtons.OK, MessageBoxIcon.None);
+			MessageBox.Show(Message[33], Message[0], MessageBoxButtons.OK, MessageBoxIcon.None);
 		}
 
 		/// <summary>

@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.IO.Ports;
 
-using InTheHand.Net;
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Sockets;
 using System.Resources;
 using System.Linq;
 using System.Net.NetworkInformation;

@@ -1,18 +1,10 @@
 using Microsoft.VisualBasic;
 using System;
-using System.Diagnostics.Eventing;
-using System.Diagnostics.Eventing.Reader;
 using System.Diagnostics.SymbolStore;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using InTheHand.Net.Sockets;
-using InTheHand.Net.Ports;
-using InTheHand.Net;
-using InTheHand.Net.Bluetooth.AttributeIds;
-using InTheHand.Net.Bluetooth;
 using System.Management;
 using Microsoft.Win32;
-using RenraTro.My.Resources;
 namespace RenraTro
 {
 	public partial class frmMain : System.Windows.Forms.Form

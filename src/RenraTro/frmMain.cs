@@ -7,9 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 
 using RenraTro.Properties;
-using InTheHand.Net;
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Sockets;
 
 namespace RenraTro
 {
@@ -468,7 +465,7 @@ namespace RenraTro
                         break;
                     case ZAC.PROJ_NAME.QUANEREL: pcxLogo.Image = RenraTro.Properties.Resources.QUANEREL_Logo;
                         break;
-                    case ZAC.PROJ_NAME.PRIRIRO: pcxLogo.Image = RenraTro.Properties.Resources.Bema_Logo_H;
+                    case ZAC.PROJ_NAME.PRIRIRO: pcxLogo.Image = RenraTro.Properties.Resources.Pelrizo_Logo_H;
                         break;
                     default: pcxLogo.Image = RenraTro.Properties.Resources.None_Logo;
                         break;
@@ -501,7 +498,7 @@ namespace RenraTro
 
             // On the first run for this variant, Portuguese is forced before the template loads,
             // so the resource template is read with that encoding.
-            if (first_run_bema)
+            if (first_run_pelrizo)
             {
                 cbxLanguage.SelectedIndex = 1;
                 tsmLng_ANSI.Checked = false;
@@ -791,7 +788,7 @@ namespace RenraTro
             tssClock.Text = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
         }
 
-        public void ZAC_Chenged(bool status)
+        public void ZAC_Chenged(bool status = false)
         {
             //true: save file, false: not save
             tspMain_Save.Enabled = !status;

@@ -41,7 +41,7 @@ namespace RenraTro
         private bool started = true;
 
         #region Communication
-        public SerialPort hComm = new SerialPort();
+        public System.IO.Ports.SerialPort hComm = new System.IO.Ports.SerialPort();
         private byte[] g_cReceBuf = new byte[0];
         private bool IsOpen = false;
         #endregion

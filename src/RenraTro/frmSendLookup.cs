@@ -23,7 +23,7 @@ namespace RenraTro
         /// </summary>
         private bool started = true;
 
-        public SerialPort hComm = new SerialPort();
+        public System.IO.Ports.SerialPort hComm = new System.IO.Ports.SerialPort();
 
         private byte[] g_cReceBuf = new byte[0];
 

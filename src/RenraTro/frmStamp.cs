@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ZAC;
+using static RenraTro.ZAC;
 namespace RenraTro
 {
 	/// <summary>

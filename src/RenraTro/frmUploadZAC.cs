@@ -29,7 +29,7 @@ namespace RenraTro
         bool upload_result = false;        
 
         // 通訊
-        public SerialPort hComm = new SerialPort();
+        public System.IO.Ports.SerialPort hComm = new System.IO.Ports.SerialPort();
         Boolean IsOpen = false;        
         /// <summary>
         /// Replaced by every ReadPort call. It starts empty, so length checks before the first read

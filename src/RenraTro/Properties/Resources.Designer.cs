@@ -546,9 +546,9 @@ namespace RenraTro.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Byte[].
         /// </summary>
-        internal static byte[] CODESOFT_English {
+        internal static byte[] QUANEREL_English {
             get {
-                object obj = ResourceManager.GetObject("CODESOFT_English", resourceCulture);
+                object obj = ResourceManager.GetObject("QUANEREL_English", resourceCulture);
                 return ((byte[])(obj));
             }
         }
@@ -556,9 +556,9 @@ namespace RenraTro.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap CODESOFT_Logo {
+        internal static System.Drawing.Bitmap QUANEREL_Logo {
             get {
-                object obj = ResourceManager.GetObject("CODESOFT_Logo", resourceCulture);
+                object obj = ResourceManager.GetObject("QUANEREL_Logo", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -566,9 +566,9 @@ namespace RenraTro.Properties {
         /// <summary>
         ///   Looks up a localized string.
         /// </summary>
-        internal static string CODESOFT_Subtitle_English_ {
+        internal static string QUANEREL_Subtitle_English_ {
             get {
-                return ResourceManager.GetString("CODESOFT_Subtitle_English_", resourceCulture);
+                return ResourceManager.GetString("QUANEREL_Subtitle_English_", resourceCulture);
             }
         }
         
