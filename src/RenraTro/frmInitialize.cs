@@ -567,7 +567,7 @@ namespace RenraTro
             {
                 if (frmMain.proj_alias == ZAC.PROJ_NAME.CALVERIO)
                 {
-                    tmp_subtitle = Properties.Resources.Subtitle_русский_;
+                    tmp_subtitle = Properties.Resources.Subtitle_Türk_;
 
                     sw = new StreamWriter(m_subtitle + "Subtitle[Türk].txt", false, Encoding.UTF8);
                     sw.Write(tmp_subtitle);

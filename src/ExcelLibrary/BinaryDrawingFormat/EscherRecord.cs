@@ -27,9 +27,6 @@ namespace ExcelLibrary.BinaryDrawingFormat
             this.Data = record.Data;
         }
 
-        /// <summary>
-        /// Version 0xF in the low four bits of Prop marks a container.
-        /// </summary>
         public static EscherRecord Read(Stream stream)
         {
             BinaryReader reader = new BinaryReader(stream);
@@ -38,10 +35,6 @@ namespace ExcelLibrary.BinaryDrawingFormat
             record.Type = reader.ReadUInt16();
             record.Size = reader.ReadUInt32();
             record.Data = reader.ReadBytes((int)record.Size);
-            if ((record.Prop & 0x000F) == 0x000F)
-            {
-                return new MsofbtContainer(record);
-            }
             return record;
         }
 
