@@ -2377,10 +2377,10 @@ namespace RenraTro
             // 
             // tbcSetting
             // 
-            this.tbcSetting.Controls.Add(this.tabSetting_DataFile);
-            this.tbcSetting.Controls.Add(this.tabSetting_Security);
-            this.tbcSetting.Controls.Add(this.tabSetting_Function);
             this.tbcSetting.Controls.Add(this.tabSetting_Initial);
+            this.tbcSetting.Controls.Add(this.tabSetting_Function);
+            this.tbcSetting.Controls.Add(this.tabSetting_Security);
+            this.tbcSetting.Controls.Add(this.tabSetting_DataFile);
             this.tbcSetting.Location = new System.Drawing.Point(8, 8);
             this.tbcSetting.Name = "tbcSetting";
             this.tbcSetting.Size = new System.Drawing.Size(760, 540);
@@ -3318,8 +3318,8 @@ namespace RenraTro
             // 
             // tbcSymbology
             // 
-            this.tbcSymbology.Controls.Add(this.tabSymbology_2D);
             this.tbcSymbology.Controls.Add(this.tabSymbology_1D);
+            this.tbcSymbology.Controls.Add(this.tabSymbology_2D);
             this.tbcSymbology.Location = new System.Drawing.Point(8, 8);
             this.tbcSymbology.Name = "tbcSymbology";
             this.tbcSymbology.Size = new System.Drawing.Size(760, 586);
@@ -5375,8 +5375,8 @@ namespace RenraTro
             // 
             // tbc2D_Engine
             // 
-            this.tbc2D_Engine.Controls.Add(this.tab2D_Para2);
             this.tbc2D_Engine.Controls.Add(this.tab2D_Para1);
+            this.tbc2D_Engine.Controls.Add(this.tab2D_Para2);
             this.tbc2D_Engine.Location = new System.Drawing.Point(10, 10);
             this.tbc2D_Engine.Name = "tbc2D_Engine";
             this.tbc2D_Engine.Size = new System.Drawing.Size(220, 520);
@@ -7715,12 +7715,12 @@ namespace RenraTro
             this.gbxLookUp_Wrong.Controls.Add(this.rdoLookUp_Skip);
             this.gbxLookUp_Wrong.Controls.Add(this.rdoLookUp_Truncate);
             this.gbxLookUp_Wrong.Controls.Add(this.rdoLookUp_Stop);
+            this.gbxLookUp_Wrong.Location = new System.Drawing.Point(380, 280);
             this.gbxLookUp_Wrong.Name = "gbxLookUp_Wrong";
             this.gbxLookUp_Wrong.Tag = "Wrong record";
             this.gbxLookUp_Wrong.Text = "Wrong record";
             this.gbxLookUp_Wrong.TabStop = false;
             this.gbxLookUp_Wrong.Size = new System.Drawing.Size(370, 98);
-            this.gbxLookUp_Wrong.Location = new System.Drawing.Point(370, 10);
             // 
             // rdoLookUp_Stop
             // 
@@ -8117,21 +8117,21 @@ namespace RenraTro
             this.lvwForm_Col7});
             this.lvwForm.Items.AddRange(new System.Windows.Forms.ListViewItem[] {
             new System.Windows.Forms.ListViewItem(new string[] {
-            "1", "Nil", "", "Both", "0", "80", "Nil"}, -1),
+            "1", "Nil", "", "Both", "0", "80", "Nil", ""}, -1),
             new System.Windows.Forms.ListViewItem(new string[] {
-            "2", "Nil", "", "Both", "0", "80", "Nil"}, -1),
+            "2", "Nil", "", "Both", "0", "80", "Nil", ""}, -1),
             new System.Windows.Forms.ListViewItem(new string[] {
-            "3", "Nil", "", "Both", "0", "80", "Nil"}, -1),
+            "3", "Nil", "", "Both", "0", "80", "Nil", ""}, -1),
             new System.Windows.Forms.ListViewItem(new string[] {
-            "4", "Nil", "", "Both", "0", "80", "Nil"}, -1),
+            "4", "Nil", "", "Both", "0", "80", "Nil", ""}, -1),
             new System.Windows.Forms.ListViewItem(new string[] {
-            "5", "Nil", "", "Both", "0", "80", "Nil"}, -1),
+            "5", "Nil", "", "Both", "0", "80", "Nil", ""}, -1),
             new System.Windows.Forms.ListViewItem(new string[] {
-            "6", "Nil", "", "Both", "0", "80", "Nil"}, -1),
+            "6", "Nil", "", "Both", "0", "80", "Nil", ""}, -1),
             new System.Windows.Forms.ListViewItem(new string[] {
-            "7", "Nil", "", "Both", "0", "80", "Nil"}, -1),
+            "7", "Nil", "", "Both", "0", "80", "Nil", ""}, -1),
             new System.Windows.Forms.ListViewItem(new string[] {
-            "8", "Nil", "", "Both", "0", "80", "Nil"}, -1)});
+            "8", "Nil", "", "Both", "0", "80", "Nil", ""}, -1)});
             this.lvwForm.SelectedIndexChanged += new System.EventHandler(this.lvwForm_SelectedIndexChanged);
             this.lvwForm.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lvwForm_MouseDown);
             this.lvwForm.Click += new System.EventHandler(this.lvwForm_Click);
