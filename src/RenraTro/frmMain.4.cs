@@ -536,6 +536,8 @@ namespace RenraTro
         private void dirLangFile()
         {
             String[] files = Directory.GetFiles(m_lang);
+            // Sorted as Windows lists them, so LANG.SET's index names the same language here.
+            Array.Sort(files, StringComparer.Ordinal);
             cbxLanguage.Items.Clear();
 
             foreach (String file in files)
@@ -600,7 +602,7 @@ namespace RenraTro
         /// </summary>
         private void cbxLanguage_SelectedIndexChanged(object sender, EventArgs e)
         {
-            String langFile = m_lang + "\\" + cbxLanguage.Text + ".lng";
+            String langFile = m_lang + "\\" + cbxLanguage.Text + ".LNG";
             if (!File.Exists(langFile))
                 return;
 

@@ -24,10 +24,17 @@ namespace RenraTro.Tests
         public void DialogSettingsRowIsInsertedThenUpdated()
         {
             string file = Path.Combine(Application.StartupPath, "settings.dat");
-            File.Delete(file);
+            string kept = file + ".kept";
+            File.Delete(kept);
+            if (File.Exists(file))
+            {
+                File.Move(file, kept);
+            }
             new DBS().CreateDB(file, null);
             try
             {
+                Ui.Run(() =>
+                {
                 foreach (bool value in new[] { true, false })
                 {
                     using (frmDataConvert dialog = new frmDataConvert())
@@ -41,11 +48,16 @@ namespace RenraTro.Tests
                         Assert.Equal(value, Find<CheckBox>(dialog, "chkFirst").Checked);
                     }
                 }
+                });
                 Assert.Single(File.ReadAllLines(file), l => l.Contains("\tConvert XLS\t"));
             }
             finally
             {
                 File.Delete(file);
+                if (File.Exists(kept))
+                {
+                    File.Move(kept, file);
+                }
             }
         }
 
