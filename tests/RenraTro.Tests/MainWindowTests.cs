@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -124,6 +125,207 @@ namespace RenraTro.Tests
                 Ui.Modal(() => Menu(main, "tsmFile", "tsmFile_Open").PerformClick(), Ui.Choose(Agx(dir, "9999")),
                     form => { message = form.Controls.OfType<Label>().Select(l => l.Text).FirstOrDefault() ?? form.Text; Ui.Press("OK")(form); });
                 });
+        }
+
+        /// <summary>
+        /// Saves the project under a new name, starts a new one, opens the saved one again and
+        /// shows the page of tag: what a user does to see that an edit was kept.
+        /// </summary>
+        static void SaveAndReopen(frmMain main, string tag)
+        {
+            string path = Path.Combine(Ui.TempDir(), "Kept.ZAC");
+            Ui.Modal(() => Menu(main, "tsmFile", "tsmFile_SaveAs").PerformClick(), Ui.Choose(path));
+            ((ToolStripMenuItem)Menu(main, "tsmFile", "tsmFile_New")).DropDownItems["tsmLng_ANSI"].PerformClick();
+            Ui.Modal(() => Menu(main, "tsmFile", "tsmFile_Open").PerformClick(), Ui.Choose(path));
+            Ui.Select(main, "0");
+            Ui.Select(main, tag);
+        }
+
+        static TreeNode Node(TreeView tree, string tag)
+        {
+            return tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Tag.ToString() == tag);
+        }
+
+        [Fact]
+        public void Job07_StartUpPromptsAreEditedImportedAndReset()
+        {
+            Ui.Run(() =>
+            {
+                frmMain main = Ui.OpenMain();
+                Ui.Select(main, "1");
+                TreeView prompts = Ui.Find<TreeView>(main, "tvwPrompt");
+                ListView list = Ui.Find<ListView>(main, "lvwPrompt");
+                prompts.SelectedNode = Node(prompts, "0");
+                Ui.ClickCell(list, 0, 2);
+                TextBox editor = Ui.Field<TextBox>(main, "txtStartup_UserPrompt");
+                Assert.True(editor.Visible);
+                editor.Text = "1.Stock";
+                Ui.Raise(editor, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                Assert.Equal("1.Stock", Text(frmMain.zacFile.startup.prompt[0].data[0]));
+                Ui.Find<RadioButton>(main, "rdoStartUp_Menu1").Checked = true;
+                Assert.Equal(1, frmMain.zacFile.startup.start_form);
+
+                SaveAndReopen(main, "1");
+                prompts.SelectedNode = Node(prompts, "0");
+                Assert.Equal("1.Stock", list.Items[0].SubItems[2].Text.Trim());
+                Assert.True(Ui.Find<RadioButton>(main, "rdoStartUp_Menu1").Checked);
+
+                // Import takes the prompts of another project file.
+                ZAC zac = new ZAC();
+                ZAC.ZACFile other = new ZAC.ZACFile();
+                string dir = Ui.TempDir();
+                other.Initialize(Path.Combine(dir, "New File.ZAC"));
+                zac.LoadZAC_FromResource(ref other, ZAC.ENCODE_TYPE.DEFAULT, dir, ZAC.PROJ_NAME.CALVERIO);
+                Encoding.ASCII.GetBytes("1.Import").CopyTo(other.startup.prompt[0].data[0], 0);
+                other.fullname = Path.Combine(dir, "Other.ZAC");
+                Assert.True(zac.SaveZAC_ToFile(other));
+                Ui.Modal(() => Ui.Find<Button>(main, "btnStartUp_ImportPrompts").PerformClick(), Ui.Choose(other.fullname));
+                Assert.Equal("1.Import", Text(frmMain.zacFile.startup.prompt[0].data[0]));
+                Assert.Equal("1.Import", list.Items[0].SubItems[2].Text.Trim());
+
+                Ui.Modal(() => Ui.Find<Button>(main, "btnStartUp_ResetPrompts").PerformClick(), Ui.Press("No"));
+                Assert.Equal("1.Import", Text(frmMain.zacFile.startup.prompt[0].data[0]));
+                Ui.Modal(() => Ui.Find<Button>(main, "btnStartUp_ResetPrompts").PerformClick(), Ui.Press("Yes"));
+                Assert.Equal("", Text(frmMain.zacFile.startup.prompt[0].data[0]));
+            });
+        }
+
+        [Fact]
+        public void Job08_TerminalSettingsAreKept()
+        {
+            Ui.Run(() =>
+            {
+                frmMain main = Ui.OpenMain();
+                Ui.Select(main, "2");
+                Ui.Find<ComboBox>(main, "cbxInit_KeyClick").SelectedIndex = 4;
+                Ui.Find<CheckBox>(main, "chkFunc").Checked = true;
+                Ui.Find<ComboBox>(main, "cbxFunc_3").SelectedIndex = 7;
+                Ui.Find<TextBox>(main, "txtSecurity_Password").Text = "1234";
+                Assert.True(Ui.Find<Panel>(main, "panSecurity_Check").Enabled);
+                Ui.Find<CheckBox>(main, "chkSecurity_EditData").Checked = true;
+                Ui.Find<CheckBox>(main, "chkFn_SaveCollect").Checked = true;
+                Ui.Find<CheckBox>(main, "chkFn_Form2").Checked = true;
+                Ui.Find<TextBox>(main, "txtFn_Form2").Text = "STOCK.TXT";
+                Assert.Equal(4, frmMain.zacFile.initial.Key_Click);
+                Assert.Equal(7, frmMain.zacFile.function_key.fn[2]);
+
+                SaveAndReopen(main, "2");
+                Assert.Equal(4, Ui.Find<ComboBox>(main, "cbxInit_KeyClick").SelectedIndex);
+                Assert.True(Ui.Find<CheckBox>(main, "chkFunc").Checked);
+                Assert.Equal(7, Ui.Find<ComboBox>(main, "cbxFunc_3").SelectedIndex);
+                Assert.Equal("1234", Ui.Find<TextBox>(main, "txtSecurity_Password").Text);
+                Assert.True(Ui.Find<CheckBox>(main, "chkSecurity_EditData").Checked);
+                Assert.True(Ui.Find<CheckBox>(main, "chkFn_Form2").Checked);
+                Assert.Equal("STOCK.TXT", Ui.Find<TextBox>(main, "txtFn_Form2").Text);
+
+                Ui.Modal(() => Ui.Find<Button>(main, "btnInit_Reset").PerformClick(), Ui.Press("Yes"));
+                Assert.Equal(2, Ui.Find<ComboBox>(main, "cbxInit_KeyClick").SelectedIndex);
+            });
+        }
+
+        [Fact]
+        public void Job09_BarcodeSettingsAreKeptAndRestored()
+        {
+            Ui.Run(() =>
+            {
+                frmMain main = Ui.OpenMain();
+                Ui.Select(main, "201");
+                ListView symbologies = Ui.Find<ListView>(main, "lvwLaser");
+                symbologies.Items[3].Selected = true;
+                Assert.True(Ui.Find<Panel>(main, "panLaser_C39").Visible);
+                Ui.Find<CheckBox>(main, "chkLC39_Enable").Checked = false;
+                Assert.False(Ui.Find<GroupBox>(main, "gbxLC39").Enabled);
+                Ui.Find<ComboBox>(main, "cbxLaser_ScanMode").SelectedIndex = 1;
+                Ui.Find<ComboBox>(main, "cbxC39_Max").SelectedIndex = 30;
+                Assert.Equal(30, frmMain.zacFile.ccd.code39.Max);
+
+                SaveAndReopen(main, "201");
+                Assert.False(Ui.Find<CheckBox>(main, "chkLC39_Enable").Checked);
+                Assert.Equal(1, Ui.Find<ComboBox>(main, "cbxLaser_ScanMode").SelectedIndex);
+                Assert.Equal("30", Ui.Find<ComboBox>(main, "cbxC39_Max").Text);
+
+                Ui.Modal(() => Ui.Find<Button>(main, "btnBarcode_Restore").PerformClick());
+                Assert.Equal(4, Ui.Find<ComboBox>(main, "cbxLaser_ScanMode").SelectedIndex);
+                Assert.True(Ui.Find<CheckBox>(main, "chkLC39_Enable").Checked);
+            });
+        }
+
+        [Fact]
+        public void Job10_CodeIdIsChosenInItsDialog()
+        {
+            Ui.Run(() =>
+            {
+                frmMain main = Ui.OpenMain();
+                Ui.Select(main, "201");
+                Ui.Modal(() => Ui.Find<Button>(main, "btnLaser_CodeID").PerformClick(), dialog =>
+                {
+                    Ui.Raise(Ui.Find<Label>(dialog, "lblID_0_0"), "OnClick", EventArgs.Empty);
+                    Ui.Find<ComboBox>(dialog, "cbxID").SelectedIndex = 0x51;
+                    dialog.Close();
+                });
+                Assert.Equal(0x51, frmMain.zacFile.ccd.codeid[0].ID[0]);
+                Assert.False(frmMain.ZAC_SaveFile);
+            });
+        }
+
+        [Fact]
+        public void Job11_MenuCaptionAndItemsAreKept()
+        {
+            Ui.Run(() =>
+            {
+                frmMain main = Ui.OpenMain();
+                Ui.Select(main, "302");
+                Ui.Find<TextBox>(main, "txtMenu_Caption").Text = "INVENTORY";
+                ListView items = Ui.Find<ListView>(main, "lvwMenu");
+                Ui.ClickCell(items, 0, 1);
+                TextBox name = Ui.Field<TextBox>(main, "txtMenu_ItemName");
+                Assert.True(name.Visible);
+                name.Text = "1.Count";
+                Ui.Raise(name, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                Ui.ClickCell(items, 0, 2);
+                ComboBox next = Ui.Field<ComboBox>(main, "cbxMenu_NextItem");
+                Assert.True(next.Visible);
+                next.SelectedIndex = 3;
+                Assert.Equal(3, frmMain.zacFile.menu[2].item[0].next);
+                Ui.Find<ComboBox>(main, "cbxMenu_ESC").SelectedIndex = 12;
+
+                SaveAndReopen(main, "302");
+                Assert.Equal("INVENTORY", Ui.Find<TextBox>(main, "txtMenu_Caption").Text.Trim());
+                Assert.Equal("1.Count", items.Items[0].SubItems[1].Text.Trim());
+                Assert.Equal("Form 3", items.Items[0].SubItems[2].Text);
+                Assert.Equal(12, Ui.Find<ComboBox>(main, "cbxMenu_ESC").SelectedIndex);
+
+                Ui.Modal(() => Ui.Find<Button>(main, "btnMenu_Reset").PerformClick(), Ui.Press("Yes"));
+                Assert.Equal("", items.Items[0].SubItems[1].Text.Trim());
+            });
+        }
+
+        [Fact]
+        public void Job12_LookupFieldsAreKept()
+        {
+            Ui.Run(() =>
+            {
+                frmMain main = Ui.OpenMain();
+                Ui.Select(main, "401");
+                Ui.Find<ComboBox>(main, "cbxLookUp_Number").SelectedIndex = 3;
+                ListView fields = Ui.Find<ListView>(main, "lvwLookup");
+                Assert.Equal(3, fields.Items.Count);
+                Ui.Find<RadioButton>(main, "rdoLookUp_Fix").Checked = true;
+                Ui.ClickCell(fields, 1, 2);
+                NumericUpDown length = Ui.Field<NumericUpDown>(main, "nudLookUp_Length");
+                Assert.True(length.Visible);
+                length.Value = 12;
+                Ui.Find<CheckBox>(main, "chkLookUp_TrimSpace").Checked = true;
+                Ui.Find<RadioButton>(main, "rdoLookUp_Insert").Checked = true;
+                Assert.Equal(3, frmMain.zacFile.lookup[1].number_of_field);
+
+                SaveAndReopen(main, "401");
+                Assert.Equal(3, fields.Items.Count);
+                Assert.Equal("12", fields.Items[1].SubItems[2].Text);
+                Assert.True(Ui.Find<RadioButton>(main, "rdoLookUp_Fix").Checked);
+                Assert.True(Ui.Find<CheckBox>(main, "chkLookUp_TrimSpace").Checked);
+                Assert.True(Ui.Find<RadioButton>(main, "rdoLookUp_Insert").Checked);
+            });
         }
     }
 }
