@@ -327,5 +327,92 @@ namespace RenraTro.Tests
                 Assert.True(Ui.Find<RadioButton>(main, "rdoLookUp_Insert").Checked);
             });
         }
+
+        static void ChooseType(frmMain main, ListView rows, int row, int type)
+        {
+            Ui.ClickCell(rows, row, 1);
+            ComboBox types = Ui.Field<ComboBox>(main, "cbxForm_DataType");
+            Assert.True(types.Visible);
+            types.SelectedIndex = type;
+        }
+
+        [Fact]
+        public void Job13_FormItemsAndTheirDialogsAreKept()
+        {
+            Ui.Run(() =>
+            {
+                frmMain main = Ui.OpenMain();
+                Ui.Select(main, "501");
+                ListView rows = Ui.Find<ListView>(main, "lvwForm");
+                Button[] more = Ui.Field<Button[]>(main, "btnMore");
+                ChooseType(main, rows, 0, 2);
+                Assert.Equal(2, frmMain.zacFile.form[1].item[0].data_type);
+                Assert.Equal("Integer", rows.Items[0].SubItems[1].Text);
+                Ui.ClickCell(rows, 0, 2);
+                TextBox prompt = Ui.Field<TextBox>(main, "txtForm_Prompt");
+                Assert.True(prompt.Visible);
+                prompt.Text = "Qty:";
+                Ui.Raise(prompt, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                Assert.Equal("Qty:", Text(frmMain.zacFile.form[1].item[0].prompt));
+                Ui.ClickCell(rows, 0, 5);
+                Ui.Field<ComboBox>(main, "cbxForm_Max").SelectedIndex = 10;
+                Assert.Equal(10, frmMain.zacFile.form[1].item[0].max);
+
+                // Integer items: More, then its comparison dialog.
+                Assert.True(more[0].Enabled);
+                Ui.Modal(() => more[0].PerformClick(), dialog =>
+                {
+                    Ui.Find<CheckBox>(dialog, "chkForm_Compare").Checked = true;
+                    Ui.Modal(() => Ui.Find<Button>(dialog, "btnComparisonOS").PerformClick(), compare =>
+                    {
+                        Ui.Find<ComboBox>(compare, "cbxOperators").SelectedIndex = 0;
+                        Ui.Find<TextBox>(compare, "txtMaxVale").Text = "300";
+                        Ui.Find<Button>(compare, "btnComparisonCancel").PerformClick();
+                    });
+                    dialog.Close();
+                });
+                Assert.Equal(1, frmMain.zacFile.form[1].item[0].Compare);
+                Assert.Equal(new byte[] { 0x2C, 0x01 }, frmMain.zacFile.form[1].item[0].CompareMax.Take(2).ToArray());
+
+                // Lookup items open the lookup dialog, Date items the show-time dialog.
+                ChooseType(main, rows, 1, 7);
+                Ui.Modal(() => more[1].PerformClick(), dialog =>
+                {
+                    Ui.Find<CheckBox>(dialog, "chkForm_SaveField").Checked = true;
+                    dialog.Close();
+                });
+                Assert.Equal(1, frmMain.zacFile.form[1].item[1].init_value_enable);
+                ChooseType(main, rows, 2, 16);
+                Assert.Equal(16, frmMain.zacFile.form[1].item[2].data_type);
+                Ui.Modal(() => more[2].PerformClick(), dialog =>
+                {
+                    Ui.Find<CheckBox>(dialog, "chkShowTime").Checked = true;
+                    dialog.Close();
+                });
+                Assert.Equal(1, frmMain.zacFile.form[1].item[2].show_time_on_display);
+
+                // A form without date or time items can be stamped.
+                ChooseType(main, rows, 2, 0);
+                Ui.Find<RadioButton>(main, "rdoForm_Stamp_1").Checked = true;
+                Button stamp = Ui.Find<Button>(main, "btnForm_Stamp");
+                Assert.True(stamp.Enabled);
+                Ui.Modal(() => stamp.PerformClick(), dialog =>
+                {
+                    Ui.Find<ComboBox>(dialog, "cbxForm_Year").SelectedIndex = 1;
+                    dialog.Close();
+                });
+                Assert.Equal(1, frmMain.zacFile.form[1].stamp.year_format);
+                Assert.Equal(1, frmMain.zacFile.form[1].stamp_index);
+
+                SaveAndReopen(main, "501");
+                Assert.Equal("Integer", rows.Items[0].SubItems[1].Text);
+                Assert.Equal("Qty:", rows.Items[0].SubItems[2].Text.Trim());
+                Assert.Equal("10", rows.Items[0].SubItems[5].Text);
+                Assert.Equal("Lookup", rows.Items[1].SubItems[1].Text);
+                Assert.True(Ui.Find<RadioButton>(main, "rdoForm_Stamp_1").Checked);
+                Assert.Equal(1, frmMain.zacFile.form[1].item[0].Compare);
+                Assert.Equal(1, frmMain.zacFile.form[1].stamp.year_format);
+            });
+        }
     }
 }
