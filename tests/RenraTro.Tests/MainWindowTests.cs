@@ -414,5 +414,99 @@ namespace RenraTro.Tests
                 Assert.Equal(1, frmMain.zacFile.form[1].stamp.year_format);
             });
         }
+
+        static void PressKey(Form simulator, string key)
+        {
+            Ui.Raise(Ui.Find<PictureBox>(simulator, key), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
+        }
+
+        static string SimulatorLine(Form simulator, int row)
+        {
+            System.Array rows = Ui.Field<System.Array>(simulator, "dataInfo");
+            return (string)rows.GetValue(row).GetType().GetField("line").GetValue(rows.GetValue(row));
+        }
+
+        /// <summary>
+        /// The simulator starts the project at menu 1; its first item leads to form 1, whose
+        /// item prompts show on the screen rows.
+        /// </summary>
+        [Fact]
+        public void Job19_SimulatorRunsTheProjectsMenusAndForms()
+        {
+            Ui.Run(() =>
+            {
+                frmMain main = Ui.OpenMain();
+                frmMain.zacFile.startup.start_form = 1;
+                Encoding.ASCII.GetBytes("1.Count").CopyTo(frmMain.zacFile.menu[0].item[0].prompt, 0);
+                frmMain.zacFile.menu[0].item[0].next = (byte)ZAC.GOTO.Main;
+                frmMain.zacFile.form[0].item[0].data_type = 2;
+                Encoding.ASCII.GetBytes("Qty:").CopyTo(frmMain.zacFile.form[0].item[0].prompt, 0);
+                string shown = null;
+                Ui.Modal(() => Menu(main, "tsmTools", "tsmTools_Simulator").PerformClick(), simulator =>
+                {
+                    // '1' starts the task on the main screen, then picks menu 1's first item.
+                    for (int i = 0; i < 20 && SimulatorLine(simulator, 0) == null; i++)
+                    {
+                        PressKey(simulator, "pcx_1");
+                        for (int j = 0; j < 25; j++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    }
+                    shown = SimulatorLine(simulator, 0);
+                    Ui.Modal(() => simulator.Close(), Ui.Press("Yes"));
+                });
+                Assert.Equal("Qty:", shown.Trim());
+            });
+        }
+
+        [Fact]
+        public void Job20_LanguageChangeRelabelsTheWindow()
+        {
+            Ui.Run(() =>
+            {
+                frmMain main = Ui.OpenMain();
+                ComboBox language = Ui.Find<ComboBox>(main, "cbxLanguage");
+                Assert.Equal("English", language.Text);
+                Assert.Equal("Reset", Ui.Find<Button>(main, "btnInit_Reset").Text);
+                language.SelectedItem = "Português";
+                Assert.Equal("Redefinir", Ui.Find<Button>(main, "btnInit_Reset").Text);
+                Assert.Equal("Ativar", Ui.Find<CheckBox>(main, "chkLC39_Enable").Text);
+                Assert.StartsWith("1", File.ReadAllLines(Path.Combine(Application.StartupPath, "language", "LANG.SET"))[0]);
+                language.SelectedItem = "English";
+                Assert.Equal("Reset", Ui.Find<Button>(main, "btnInit_Reset").Text);
+            });
+        }
+
+        [Fact]
+        public void Job21_AboutShowsTheContactLinks()
+        {
+            Ui.Run(() =>
+            {
+                frmMain main = Ui.OpenMain();
+                Assert.Equal("mailto:support@example.com", Ui.Find<LinkLabel>(main, "lklMail").Links[0].LinkData);
+                string mail = null, web = null;
+                Ui.Modal(() => Menu(main, "tsmHelp", "tsmHelp_About").PerformClick(), about =>
+                {
+                    mail = Ui.Find<LinkLabel>(about, "lklMail").Text;
+                    web = Ui.Find<LinkLabel>(about, "lklWebSite").Text;
+                    about.Close();
+                });
+                Assert.Equal("support@example.com", mail);
+                Assert.Equal("www.example.com", web);
+            });
+        }
+
+        [Fact]
+        public void Job22_ExitAsksToSaveChanges()
+        {
+            Ui.Run(() =>
+            {
+                frmMain main = Ui.OpenMain();
+                Ui.Select(main, "300");
+                Ui.Find<TextBox>(main, "txtMenu_Caption").Text = "UNSAVED";
+                Ui.Modal(() => Menu(main, "tsmFile", "tsmFile_Exit").PerformClick(), Ui.Press("Cancel"));
+                Assert.True(main.Visible);
+                Ui.Modal(() => Menu(main, "tsmFile", "tsmFile_Exit").PerformClick(), Ui.Press("No"));
+                Assert.False(main.Visible);
+            });
+        }
     }
 }

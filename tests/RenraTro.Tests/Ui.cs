@@ -77,16 +77,19 @@ namespace RenraTro.Tests
                 ((ToolStripMenuItem)((ToolStripMenuItem)Find<MenuStrip>(main, "mnsMain").Items["tsmFile"]).DropDownItems["tsmFile_New"]).DropDownItems["tsmLng_ANSI"].PerformClick();
                 return main;
             }
+            foreach (string folder in new[] { "language", "message", "subtitle" })
+            {
+                // The program starts as on a new machine: its first start writes these.
+                string path = Path.Combine(Application.StartupPath, folder);
+                if (Directory.Exists(path))
+                {
+                    Directory.Delete(path, true);
+                }
+            }
             string settings = Path.Combine(Application.StartupPath, "settings.dat");
             if (!System.IO.File.Exists(settings) || !System.IO.File.ReadAllText(settings).Contains("Driver Installed"))
             {
                 System.IO.File.WriteAllText(settings, "TABLE SETTINGS SerNo:counter Name:text Content:binary\nROW\t1\tDriver Installed\tdjEuMi4wLjM=\n");
-            }
-            string langSet = Path.Combine(Application.StartupPath, "language", "LANG.SET");
-            if (System.IO.File.Exists(langSet))
-            {
-                // Each start restores the encoding that the previous one saved: start in ANSI.
-                System.IO.File.WriteAllText(langSet, "0\r\nANSI\r\n");
             }
             main = new frmMain();
             main.Show();
