@@ -2387,7 +2387,7 @@ namespace RenraTro
                     }
                     else
                     {
-                        if (numbers == 0) { bgwRemote.ReportProgress(0, frmMain.Message[42]); }
+                        if (numbers >= 0) { bgwRemote.ReportProgress(0, frmMain.Message[42]); }
                     }
                 }
                 else
