@@ -5,8 +5,10 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using Xunit.Abstractions;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: TestCollectionOrderer("RenraTro.Tests.MainWindowLast", "RenraTro.Tests")]
 
 namespace RenraTro.Tests
 {
@@ -22,6 +24,17 @@ namespace RenraTro.Tests
         public IEnumerable<T> OrderTestCases<T>(IEnumerable<T> testCases) where T : Xunit.Abstractions.ITestCase
         {
             return testCases.OrderBy(t => t.TestMethod.Method.Name, StringComparer.Ordinal);
+        }
+    }
+
+    /// <summary>
+    /// The main window tests end with Exit, which closes the one main window of the run.
+    /// </summary>
+    public class MainWindowLast : ITestCollectionOrderer
+    {
+        public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> testCollections)
+        {
+            return testCollections.OrderBy(c => c.DisplayName.Contains("MainWindowTests"));
         }
     }
 
