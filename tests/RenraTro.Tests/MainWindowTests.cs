@@ -20,6 +20,31 @@ namespace RenraTro.Tests
             return end < 0 ? text : text.Substring(0, end);
         }
 
+        /// <summary>
+        /// Each tree node shows its page: 0 start page, 1 start-up, 2 settings, 201 barcode,
+        /// 3-5 the covers, 300-309 menus, 400-402 lookups, 500-509 forms.
+        /// </summary>
+        [Fact]
+        public void Job01_EveryTreeNodeOpensItsPage()
+        {
+            Ui.Run(() =>
+            {
+                frmMain main = Ui.OpenMain();
+                string[][] pages = {
+                    new[] { "0", "panBack_Application" }, new[] { "1", "panStartup" }, new[] { "2", "panSettings" },
+                    new[] { "201", "panSymbology" }, new[] { "3", "panBack_Menu" }, new[] { "4", "panBack_LookUp" },
+                    new[] { "5", "panBack_Form" }, new[] { "309", "panMenuEdit" }, new[] { "402", "panLookupEdit" },
+                    new[] { "509", "panFormEdit" } };
+                foreach (string[] page in pages)
+                {
+                    Ui.Select(main, page[0]);
+                    Assert.Equal(new[] { page[1] }, Ui.Find<Panel>(main, "panMain").Controls.OfType<Panel>().Where(p => p.Visible).Select(p => p.Name).ToArray());
+                }
+                Assert.Equal("Menu 10", Ui.Find<TabControl>(main, "tbcMenu").TabPages[0].Text);
+                Assert.Equal("Form 10", Ui.Find<TabControl>(main, "tbcFormEdit").TabPages[0].Text);
+            });
+        }
+
         [Fact]
         public void Job02_NewAsksToSaveChangesFirst()
         {
