@@ -11,8 +11,11 @@ gcc -shared -fPIC -O2 -o "$here/ptyioctl.so" "$here/ptyioctl.c" -ldl
 mkdir -p "$dir"
 socat pty,raw,echo=0,link="$dir/program" pty,raw,echo=0,link="$dir/terminal" &
 socat_pid=$!
-trap 'kill $socat_pid 2>/dev/null; rm -f /dev/ttyUSB$n' EXIT
 for _ in $(seq 50); do [ -e "$dir/terminal" ] && break; sleep 0.1; done
 ln -sf "$(readlink -f "$dir/program")" "/dev/ttyUSB$n"
 echo "program side: /dev/ttyUSB$n"
-LD_PRELOAD="$here/ptyioctl.so" mono "$here/bin/Debug/net48/Terminal.exe" --port "$(readlink -f "$dir/terminal")" --dir "$dir" "$@"
+LD_PRELOAD="$here/ptyioctl.so" mono "$here/bin/Debug/net48/Terminal.exe" --port "$(readlink -f "$dir/terminal")" --dir "$dir" "$@" &
+terminal_pid=$!
+trap 'kill $terminal_pid $socat_pid 2>/dev/null; rm -f /dev/ttyUSB$n' EXIT
+trap 'exit 1' INT TERM
+wait $terminal_pid
