@@ -494,6 +494,7 @@ namespace RenraTro.Tests
                 language.SelectedItem = "Português";
                 Assert.Equal("Redefinir", Ui.Find<Button>(main, "btnInit_Reset").Text);
                 Assert.Equal("Ativar", Ui.Find<CheckBox>(main, "chkLC39_Enable").Text);
+                Assert.Equal("Modo de leitura", Ui.Find<Label>(main, "lblLaser_ScanMode").Text);
                 Assert.StartsWith("1", File.ReadAllLines(Path.Combine(Application.StartupPath, "language", "LANG.SET"))[0]);
                 language.SelectedItem = "English";
                 Assert.Equal("Reset", Ui.Find<Button>(main, "btnInit_Reset").Text);
