@@ -810,9 +810,12 @@ namespace RenraTro
             if (idx == 1)
             {
                 cbxForm_DataType.Items.Clear();
-                cbxForm_DataType.Items.AddRange(portuguese
-                    ? new string[] { "Nada", "Texto", "Inteiro", "Real", "Letra", "Auto [+/-]", "Boolean", "Arq.Tab", "Dado fixo", "Prompt", "Contador", "Passar adiante", "Extensão", "Pausa", "Alfanumérico", "MSQI", "Data", "Hora", "Acumulador" }
-                    : new string[] { "Nil", "Text", "Integer", "Real", "Letter", "Auto [+/-]", "Boolean", "Lookup", "Fixed Data", "Prompt", "Counter", "Passdown", "Extension", "Pause", "Alphmeric", "MSQI", "Date", "Time", "Accumulator" });
+                cbxForm_DataType.Items.AddRange(portuguese ? FormTypes_pt : FormTypes);
+            }
+            else if (idx == 2)
+            {
+                txtForm_Prompt.RightToLeft = (encode_type == ZAC.ENCODE_TYPE.Hebrew) ? RightToLeft.Yes : RightToLeft.No;
+                txtForm_Prompt.MaxLength = 21;
             }
             else if (idx == 6)
             {
@@ -825,8 +828,6 @@ namespace RenraTro
                     for (int i = 1; i <= 8; i++)
                         cbxForm_Variables.Items.Add(group + i.ToString());
             }
-            txtForm_Prompt.RightToLeft = (encode_type == ZAC.ENCODE_TYPE.Hebrew) ? RightToLeft.Yes : RightToLeft.No;
-            txtForm_Prompt.MaxLength = 21;
             editor.Size = new Size(right - left, selectedItem.Bounds.Bottom - selectedItem.Bounds.Top);
             editor.Location = new Point(left + selectedItem.Bounds.X, selectedItem.Bounds.Y);
             editor.Text = selectedItem.SubItems[idx].Text;
@@ -917,17 +918,19 @@ namespace RenraTro
         }
 
         /// <summary>
-        /// The code of a data type label of either language; Date, Time and Accumulator are
-        /// stored as 16, 17 and 32.
+        /// The data types offered for a form item, by code from 0; the last, Accumulator, is
+        /// stored as 32.
+        /// </summary>
+        private static readonly string[] FormTypes = { "Nil", "Text", "Integer", "Real", "Letter", "Auto [+/-]", "Boolean", "Lookup", "Fixed Data", "Prompt", "Counter", "Passdown", "Extension", "Pause", "Alphmeric", "MSQI", "Date", "Time", "Accumulator" };
+        private static readonly string[] FormTypes_pt = { "Nada", "Texto", "Inteiro", "Real", "Letra", "Auto [+/-]", "Boolean", "Arq.Tab", "Dado fixo", "Prompt", "Contador", "Passar adiante", "Extensão", "Pausa", "Alfanumérico", "MSQI", "Data", "Hora", "Acumulador" };
+
+        /// <summary>
+        /// The code of a data type label of either language.
         /// </summary>
         private int IndexOfDataType(string text)
         {
-            int index = IndexOfArray(new string[] { "Nil", "Text", "Integer", "Real", "Letter", "Auto [+/-]", "Boolean", "Lookup", "Fixed Data", "Prompt", "Counter", "Passdown", "Extension", "Pause", "Alphmeric", "MSQI", "Date", "Time" }, text);
-            if (index < 0)
-                index = IndexOfArray(new string[] { "Nada", "Texto", "Inteiro", "Real", "Letra", "Auto [+/-]", "Boolean", "Arq.Tab", "Dado fixo", "Prompt", "Contador", "Passar adiante", "Extensão", "Pausa", "Alfanumérico", "MSQI", "Data", "Hora" }, text);
-            if (text == "Accumulator" || text == "Acumulador")
-                index = 32;
-            return index;
+            int index = Math.Max(IndexOfArray(FormTypes, text), IndexOfArray(FormTypes_pt, text));
+            return (index == FormTypes.Length - 1) ? 32 : index;
         }
 
         /// <summary>
