@@ -56,6 +56,20 @@ namespace RenraTro.Tests
                     }
                 });
             }
+            // The short-path terminal takes the first 300 frames after CIPHER.
+            using (TerminalLine line = new TerminalLine("--short"))
+            {
+                Ui.Run(() =>
+                {
+                    using (frmSendApplication dialog = new frmSendApplication(frmMain.zacFile))
+                    {
+                        dialog.Show();
+                        Port(dialog, "115200");
+                        Assert.Equal(frmMain.Message[42], RunWorker(dialog, "btnSend"));
+                        Assert.Equal(Ui.Field<byte[]>(dialog, "package").Take(30000), File.ReadAllBytes(line.Kept("application.bin")));
+                    }
+                });
+            }
         }
 
         static string Text(byte[] data)
