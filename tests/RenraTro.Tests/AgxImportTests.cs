@@ -13,7 +13,7 @@ namespace RenraTro.Tests
             Encoding.ASCII.GetBytes(prompt).CopyTo(image, promptOffset);
             // Menu 0's caption follows its record start (35) and the caption flag.
             Encoding.ASCII.GetBytes(caption).CopyTo(image, 37);
-            string path = Path.Combine(Path.GetTempPath(), header + "-" + Path.GetRandomFileName() + ".AGX");
+            string path = Path.Combine(Ui.TempDir(), header + ".AGX");
             File.WriteAllBytes(path, image);
             return path;
         }

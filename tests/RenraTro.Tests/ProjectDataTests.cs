@@ -74,8 +74,7 @@ namespace RenraTro.Tests
         [Fact]
         public void SavedProjectReopensWithItsChanges()
         {
-            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(dir);
+            string dir = Ui.TempDir();
             string path = Path.Combine(dir, "Saved.ZAC");
             ZAC zac = new ZAC();
             ZAC.ZACFile project = new ZAC.ZACFile();
@@ -105,8 +104,7 @@ namespace RenraTro.Tests
         [Fact]
         public void FirstStartWritesItsFiles()
         {
-            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(dir);
+            string dir = Ui.TempDir();
             foreach (string f in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory))
             {
                 File.Copy(f, Path.Combine(dir, Path.GetFileName(f)));

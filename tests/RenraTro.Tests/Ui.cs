@@ -220,10 +220,29 @@ namespace RenraTro.Tests
             };
         }
 
+        static readonly List<string> tempDirs = new List<string>();
+
+        /// <summary>
+        /// A new folder, removed when the test run ends.
+        /// </summary>
         public static string TempDir()
         {
             string dir = Path.Combine(Path.GetTempPath(), "renratro-" + Path.GetRandomFileName());
             Directory.CreateDirectory(dir);
+            lock (tempDirs)
+            {
+                if (tempDirs.Count == 0)
+                {
+                    AppDomain.CurrentDomain.DomainUnload += delegate
+                    {
+                        foreach (string d in tempDirs)
+                        {
+                            try { Directory.Delete(d, true); } catch (IOException) { }
+                        }
+                    };
+                }
+                tempDirs.Add(dir);
+            }
             return dir;
         }
     }

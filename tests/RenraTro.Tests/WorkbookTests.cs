@@ -39,7 +39,7 @@ namespace RenraTro.Tests
         [Fact]
         public void SavedCellsReadBack()
         {
-            string path = Path.GetTempFileName();
+            string path = Path.Combine(Ui.TempDir(), "book.xls");
             File.WriteAllText(path, "an older file that Save replaces");
             Worksheet sheet = new Worksheet("Data Sheet");
             sheet.Cells[0, 0] = new Cell("ABC");
@@ -68,7 +68,7 @@ namespace RenraTro.Tests
         [Fact]
         public void LongStringsCrossContinueRecords()
         {
-            string path = Path.GetTempFileName();
+            string path = Path.Combine(Ui.TempDir(), "book.xls");
             Worksheet sheet = new Worksheet("Long");
             string narrow = new string('x', 9000);
             string wide = new StringBuilder().Insert(0, "Щ1", 6000).ToString();
