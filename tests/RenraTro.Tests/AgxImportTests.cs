@@ -18,12 +18,6 @@ namespace RenraTro.Tests
             return path;
         }
 
-        static string Text(byte[] data)
-        {
-            string text = Encoding.ASCII.GetString(data);
-            int end = text.IndexOf('\0');
-            return end < 0 ? text : text.Substring(0, end);
-        }
 
         /// <summary>
         /// 8300 images keep main-menu prompts in 16-byte slots from 16115, 8200 images in 21-byte
@@ -37,8 +31,8 @@ namespace RenraTro.Tests
             ZAC zac = new ZAC();
             ZAC.ZACFile file = new ZAC.ZACFile();
             Assert.True(zac.LoadAGX_ToZAC(Image(header, promptOffset, "1.Collect", "MY MENU"), ref file));
-            Assert.Equal("1.Collect", Text(file.startup.prompt[0].data[0]));
-            Assert.Equal("MY MENU", Text(file.menu[0].caption));
+            Assert.Equal("1.Collect", Ui.Text(file.startup.prompt[0].data[0]));
+            Assert.Equal("MY MENU", Ui.Text(file.menu[0].caption));
         }
 
         [Fact]

@@ -13,12 +13,6 @@ namespace RenraTro.Tests
     [TestCaseOrderer("RenraTro.Tests.ByName", "RenraTro.Tests")]
     public class MainWindowTests
     {
-        static string Text(byte[] data)
-        {
-            string text = Encoding.ASCII.GetString(data);
-            int end = text.IndexOf('\0');
-            return end < 0 ? text : text.Substring(0, end);
-        }
 
         /// <summary>
         /// Each tree node shows its page: 0 start page, 1 start-up, 2 settings, 201 barcode,
@@ -56,9 +50,9 @@ namespace RenraTro.Tests
                 Assert.False(frmMain.ZAC_SaveFile);
                 ToolStripButton newButton = Ui.Find<ToolStrip>(main, "tspMain").Items["tspMain_New"] as ToolStripButton;
                 Ui.Modal(() => newButton.PerformClick(), Ui.Press("Cancel"));
-                Assert.Equal("CHANGED", Text(frmMain.zacFile.menu[0].caption));
+                Assert.Equal("CHANGED", Ui.Text(frmMain.zacFile.menu[0].caption));
                 Ui.Modal(() => newButton.PerformClick(), Ui.Press("No"));
-                Assert.Equal("", Text(frmMain.zacFile.menu[0].caption));
+                Assert.Equal("", Ui.Text(frmMain.zacFile.menu[0].caption));
                 Assert.True(frmMain.ZAC_SaveFile);
                 });
         }
@@ -113,10 +107,10 @@ namespace RenraTro.Tests
                 Menu(main, "tsmFile", "tsmFile_Save").PerformClick();
                 Assert.True(frmMain.ZAC_SaveFile);
                 Ui.Modal(() => ((ToolStripMenuItem)Menu(main, "tsmFile", "tsmFile_New")).DropDownItems["tsmLng_ANSI"].PerformClick());
-                Assert.Equal("", Text(frmMain.zacFile.menu[1].caption));
+                Assert.Equal("", Ui.Text(frmMain.zacFile.menu[1].caption));
 
                 Ui.Modal(() => Menu(main, "tsmFile", "tsmFile_Open").PerformClick(), Ui.Choose(path));
-                Assert.Equal("SECOND", Text(frmMain.zacFile.menu[1].caption));
+                Assert.Equal("SECOND", Ui.Text(frmMain.zacFile.menu[1].caption));
                 Ui.Select(main, "301");
                 Assert.Equal("SECOND", Ui.Find<TextBox>(main, "txtMenu_Caption").Text.Trim());
                 });
@@ -140,15 +134,15 @@ namespace RenraTro.Tests
                 string dir = Ui.TempDir();
                 frmMain main = Ui.OpenMain();
                 Ui.Modal(() => Menu(main, "tsmFile", "tsmFile_Open").PerformClick(), Ui.Choose(Agx(dir, "8200")));
-                Assert.Equal("IMPORTED", Text(frmMain.zacFile.menu[0].caption));
+                Assert.Equal("IMPORTED", Ui.Text(frmMain.zacFile.menu[0].caption));
                 Assert.False(frmMain.ZAC_SaveFile);
                 Ui.Select(main, "300");
                 Assert.Equal("IMPORTED", Ui.Find<TextBox>(main, "txtMenu_Caption").Text.Trim());
 
                 frmMain.ZAC_SaveFile = true;
-                string message = null;
-                Ui.Modal(() => Menu(main, "tsmFile", "tsmFile_Open").PerformClick(), Ui.Choose(Agx(dir, "9999")),
-                    form => { message = form.Controls.OfType<Label>().Select(l => l.Text).FirstOrDefault() ?? form.Text; Ui.Press("OK")(form); });
+                Ui.Modal(() => Menu(main, "tsmFile", "tsmFile_Open").PerformClick(), Ui.Choose(Agx(dir, "9999")), Ui.Press("OK"));
+                // The refused image leaves the open project as it was.
+                Assert.Equal("IMPORTED", Ui.Text(frmMain.zacFile.menu[0].caption));
                 });
         }
 
@@ -186,7 +180,7 @@ namespace RenraTro.Tests
                 Assert.True(editor.Visible);
                 editor.Text = "1.Stock";
                 Ui.Raise(editor, "OnKeyDown", new KeyEventArgs(Keys.Return));
-                Assert.Equal("1.Stock", Text(frmMain.zacFile.startup.prompt[0].data[0]));
+                Assert.Equal("1.Stock", Ui.Text(frmMain.zacFile.startup.prompt[0].data[0]));
                 Ui.Find<RadioButton>(main, "rdoStartUp_Menu1").Checked = true;
                 Assert.Equal(1, frmMain.zacFile.startup.start_form);
 
@@ -205,13 +199,13 @@ namespace RenraTro.Tests
                 other.fullname = Path.Combine(dir, "Other.ZAC");
                 Assert.True(zac.SaveZAC_ToFile(other));
                 Ui.Modal(() => Ui.Find<Button>(main, "btnStartUp_ImportPrompts").PerformClick(), Ui.Choose(other.fullname));
-                Assert.Equal("1.Import", Text(frmMain.zacFile.startup.prompt[0].data[0]));
+                Assert.Equal("1.Import", Ui.Text(frmMain.zacFile.startup.prompt[0].data[0]));
                 Assert.Equal("1.Import", list.Items[0].SubItems[2].Text.Trim());
 
                 Ui.Modal(() => Ui.Find<Button>(main, "btnStartUp_ResetPrompts").PerformClick(), Ui.Press("No"));
-                Assert.Equal("1.Import", Text(frmMain.zacFile.startup.prompt[0].data[0]));
+                Assert.Equal("1.Import", Ui.Text(frmMain.zacFile.startup.prompt[0].data[0]));
                 Ui.Modal(() => Ui.Find<Button>(main, "btnStartUp_ResetPrompts").PerformClick(), Ui.Press("Yes"));
-                Assert.Equal("", Text(frmMain.zacFile.startup.prompt[0].data[0]));
+                Assert.Equal("", Ui.Text(frmMain.zacFile.startup.prompt[0].data[0]));
             });
         }
 
@@ -378,7 +372,7 @@ namespace RenraTro.Tests
                 Assert.True(prompt.Visible);
                 prompt.Text = "Qty:";
                 Ui.Raise(prompt, "OnKeyDown", new KeyEventArgs(Keys.Return));
-                Assert.Equal("Qty:", Text(frmMain.zacFile.form[1].item[0].prompt));
+                Assert.Equal("Qty:", Ui.Text(frmMain.zacFile.form[1].item[0].prompt));
                 Ui.ClickCell(rows, 0, 5);
                 Ui.Field<ComboBox>(main, "cbxForm_Max").SelectedIndex = 10;
                 Assert.Equal(10, frmMain.zacFile.form[1].item[0].max);

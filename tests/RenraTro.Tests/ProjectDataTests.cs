@@ -11,11 +11,6 @@ namespace RenraTro.Tests
 {
     public class ProjectDataTests
     {
-        internal static T Find<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
         /// <summary>
         /// The dialogs keep their settings in settings.dat beside the program, a copy of the
         /// settings template: the first change inserts the dialog's row, later ones update it.
@@ -40,12 +35,12 @@ namespace RenraTro.Tests
                     using (frmDataConvert dialog = new frmDataConvert())
                     {
                         dialog.Show();
-                        Find<CheckBox>(dialog, "chkFirst").Checked = value;
+                        Ui.Find<CheckBox>(dialog, "chkFirst").Checked = value;
                     }
                     using (frmDataConvert dialog = new frmDataConvert())
                     {
                         dialog.Show();
-                        Assert.Equal(value, Find<CheckBox>(dialog, "chkFirst").Checked);
+                        Assert.Equal(value, Ui.Find<CheckBox>(dialog, "chkFirst").Checked);
                     }
                 }
                 });
@@ -61,12 +56,6 @@ namespace RenraTro.Tests
             }
         }
 
-        static string Text(byte[] data)
-        {
-            string text = Encoding.ASCII.GetString(data);
-            int end = text.IndexOf('\0');
-            return end < 0 ? text : text.Substring(0, end);
-        }
 
         /// <summary>
         /// A new project comes from the templates; saved and reopened, it keeps what was changed.
@@ -89,9 +78,9 @@ namespace RenraTro.Tests
             ZAC.ZACFile reopened = new ZAC.ZACFile();
             reopened.Initialize(Path.Combine(dir, "New File.ZAC"));
             zac.LoadZAC_FromResource(ref reopened, ZAC.ENCODE_TYPE.DEFAULT, dir, ZAC.PROJ_NAME.CALVERIO);
-            Assert.Equal("", Text(reopened.menu[2].caption));
+            Assert.Equal("", Ui.Text(reopened.menu[2].caption));
             Assert.True(zac.LoadZAC_ToZAC(path, ref reopened));
-            Assert.Equal("STOCK", Text(reopened.menu[2].caption));
+            Assert.Equal("STOCK", Ui.Text(reopened.menu[2].caption));
             Assert.Equal(2, reopened.form[1].item[0].data_type);
             Assert.Equal(1, reopened.startup.start_form);
             Assert.Equal("English", reopened.lang);

@@ -72,12 +72,6 @@ namespace RenraTro.Tests
             }
         }
 
-        static string Text(byte[] data)
-        {
-            string text = System.Text.Encoding.ASCII.GetString(data);
-            int end = text.IndexOf('\0');
-            return end < 0 ? text : text.Substring(0, end);
-        }
 
         /// <summary>
         /// The image sent to the terminal comes back into a new project file with the same
@@ -118,7 +112,7 @@ namespace RenraTro.Tests
                     received.Initialize(Path.Combine(dir, "New File.ZAC"));
                     zac.LoadZAC_FromResource(ref received, ZAC.ENCODE_TYPE.DEFAULT, dir, ZAC.PROJ_NAME.CALVERIO);
                     Assert.True(zac.LoadZAC_ToZAC(Path.Combine(line.Folder, "Received.ZAC"), ref received));
-                    Assert.Equal("STOCK", Text(received.menu[1].caption).TrimEnd());
+                    Assert.Equal("STOCK", Ui.Text(received.menu[1].caption).TrimEnd());
                     Assert.Equal(1, received.startup.start_form);
                     Assert.Equal(4, received.initial.Key_Click);
                 });

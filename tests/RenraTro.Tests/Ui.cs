@@ -111,6 +111,16 @@ namespace RenraTro.Tests
 
         static frmMain main;
 
+        /// <summary>
+        /// A terminal text field as text: ASCII up to the first NUL.
+        /// </summary>
+        public static string Text(byte[] data)
+        {
+            string text = System.Text.Encoding.ASCII.GetString(data);
+            int end = text.IndexOf('\0');
+            return end < 0 ? text : text.Substring(0, end);
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
