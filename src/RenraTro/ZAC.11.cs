@@ -276,8 +276,7 @@ namespace RenraTro
             Change_Bit(ref data2, 5, 4, zacFile.ccd.code39.FullCode39_Enable);
             Change_Bit(ref data2, 5, 5, zacFile.ccd.code39.ITPRConversion);
             Change_Bit(ref data2, 5, 6, zacFile.ccd.code39.ITPR_TransmitAChar);
-            // Bit 7 of byte 5 takes the same source value as bit 2.
-            Change_Bit(ref data2, 5, 7, zacFile.ccd.code39.CheckDigitVerification);
+            Change_Bit(ref data2, 5, 7, zacFile.ccd.code39.ConcatenationEnable);
 
             // Min and Max are stored as whole bytes with no range check.
             data2[6] = zacFile.ccd.code39.Min;

@@ -297,7 +297,7 @@ namespace RenraTro
             // Shorter packages get fixed 16-byte labels, so prompt 30 always holds three entries.
             if (package.Length >= 0x76C0)
             {
-                K = 0x763F;
+                K = 0x762F;
                 zac.startup.prompt[30].data.Add(GetFragmentArray(package, K += 0x10, 0x10));
                 zac.startup.prompt[30].data.Add(GetFragmentArray(package, K += 0x10, 0x10));
                 zac.startup.prompt[30].data.Add(GetFragmentArray(package, K += 0x10, 0x10));

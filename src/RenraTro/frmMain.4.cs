@@ -788,7 +788,7 @@ namespace RenraTro
             {
                 answer = MessageBox.Show(Message[25], Message[0], MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (answer == DialogResult.Yes)
-                    zac.SaveZAC_ToFile(zacFile);
+                    tsmFile_Save_Click(sender, e);
                 else if (answer == DialogResult.Cancel)
                     return;
             }
@@ -827,7 +827,7 @@ namespace RenraTro
             {
                 answer = MessageBox.Show(Message[25], Message[0], MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (answer == DialogResult.Yes)
-                    zac.SaveZAC_ToFile(zacFile);
+                    tsmFile_Save_Click(new object(), new EventArgs());
                 else if (answer == DialogResult.Cancel)
                     return;
             }
@@ -867,7 +867,7 @@ namespace RenraTro
                     if (zacFile.fullname == "")
                         tsmFile_SaveAs_Click(new object(), new EventArgs());
                     else
-                        zac.SaveZAC_ToFile(zacFile);
+                        tsmFile_Save_Click(sender, e);
                 }
                 else if (answer == DialogResult.Cancel)
                 {

@@ -446,7 +446,7 @@ namespace RenraTro
                 case ZAC.ENUM_PROMPT.Data_Deletion: idx = 12; tCount = 5; break;
                 case ZAC.ENUM_PROMPT.Entry_Option: idx = 13; tCount = 6; break;
                 case ZAC.ENUM_PROMPT.View_CELLtings: idx = 14; tCount = 8; break;
-                case ZAC.ENUM_PROMPT.Mobile_CELLtings: idx = 15; tCount = 4; break;
+                case ZAC.ENUM_PROMPT.Mobile_CELLtings: idx = 15; tCount = 3; break;
                 case ZAC.ENUM_PROMPT.Modem: idx = 16; tCount = 4; break;
                 case ZAC.ENUM_PROMPT.Confirm: idx = 17; tCount = 4; break;
                 case ZAC.ENUM_PROMPT.System_Fault: idx = 18; tCount = 3; break;
@@ -549,10 +549,6 @@ namespace RenraTro
                 for (int i = 0; i < count; i++)
                 {
                     i2 = i;
-
-                    // Group 15 skips list row 1, so stored line i > 0 goes to row i + 1. Row 1 is
-                    // also blocked from editing in the click handler.
-                    if (idx == 15 && i != 0) i2++;
 
                     lvwPrompt.Items[i2].SubItems[2].Text =
                         Decoder(zacFile.startup.prompt[idx].data[i], 0, zacFile.startup.prompt[idx].data[i].Length, false);

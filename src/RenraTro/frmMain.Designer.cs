@@ -8848,10 +8848,10 @@ namespace RenraTro
 
             Lookup_Enable(zacFile.lookup[index].number_of_field > 0);
 
-            cbxLookUp_Number.Text = zacFile.lookup[index].number_of_field.ToString();
             cbxLookUp_Delimiter.SelectedIndex = 44;
             rdoLookUp_Fix.Checked = (zacFile.lookup[index].delimiter == 0);
             rdoLookUp_Delimiter.Checked = !(zacFile.lookup[index].delimiter == 0);
+            cbxLookUp_Number.Text = zacFile.lookup[index].number_of_field.ToString();
             if (rdoLookUp_Delimiter.Checked)
                 cbxLookUp_Delimiter.SelectedIndex = zacFile.lookup[index].delimiter;
             chkLookUp_OnlyRead.Checked = (zacFile.lookup[index].only_read_data_once == 1 || zacFile.lookup[index].only_read_data_once == 2);

@@ -1586,7 +1586,7 @@ namespace RenraTro
             Change_Bit(ref newSettings, i + 5, 4, zacFile.ccd.code39.FullCode39_Enable);
             Change_Bit(ref newSettings, i + 5, 5, zacFile.ccd.code39.ITPRConversion);
             Change_Bit(ref newSettings, i + 5, 6, zacFile.ccd.code39.ITPR_TransmitAChar);
-            Change_Bit(ref newSettings, i + 5, 7, zacFile.ccd.code39.CheckDigitVerification);
+            Change_Bit(ref newSettings, i + 5, 7, zacFile.ccd.code39.ConcatenationEnable);
             newSettings[i + 6] = zacFile.ccd.code39.Min;
             newSettings[i + 7] = zacFile.ccd.code39.Max;
 

@@ -51,6 +51,12 @@ namespace RenraTro.Tests
                 ToolStripButton newButton = Ui.Find<ToolStrip>(main, "tspMain").Items["tspMain_New"] as ToolStripButton;
                 Ui.Modal(() => newButton.PerformClick(), Ui.Press("Cancel"));
                 Assert.Equal("CHANGED", Ui.Text(frmMain.zacFile.menu[0].caption));
+                // A project that was never saved asks for its name.
+                string path = Path.Combine(Ui.TempDir(), "First.ZAC");
+                Ui.Modal(() => newButton.PerformClick(), Ui.Press("Yes"), Ui.Choose(path));
+                Assert.True(File.Exists(path));
+                Ui.Select(main, "300");
+                Ui.Find<TextBox>(main, "txtMenu_Caption").Text = "CHANGED";
                 Ui.Modal(() => newButton.PerformClick(), Ui.Press("No"));
                 Assert.Equal("", Ui.Text(frmMain.zacFile.menu[0].caption));
                 Assert.True(frmMain.ZAC_SaveFile);
@@ -139,8 +145,9 @@ namespace RenraTro.Tests
                 Ui.Select(main, "300");
                 Assert.Equal("IMPORTED", Ui.Find<TextBox>(main, "txtMenu_Caption").Text.Trim());
 
-                frmMain.ZAC_SaveFile = true;
-                Ui.Modal(() => Menu(main, "tsmFile", "tsmFile_Open").PerformClick(), Ui.Choose(Agx(dir, "9999")), Ui.Press("OK"));
+                // The imported image is saved as a project file beside it.
+                Ui.Modal(() => Menu(main, "tsmFile", "tsmFile_Open").PerformClick(), Ui.Press("Yes"), Ui.Choose(Path.Combine(dir, "8200.ZAC")), Ui.Choose(Agx(dir, "9999")), Ui.Press("OK"));
+                Assert.True(File.Exists(Path.Combine(dir, "8200.ZAC")));
                 // The refused image leaves the open project as it was.
                 Assert.Equal("IMPORTED", Ui.Text(frmMain.zacFile.menu[0].caption));
                 });
@@ -174,6 +181,8 @@ namespace RenraTro.Tests
                 Ui.Select(main, "1");
                 TreeView prompts = Ui.Find<TreeView>(main, "tvwPrompt");
                 ListView list = Ui.Find<ListView>(main, "lvwPrompt");
+                prompts.SelectedNode = Node(prompts, "15");
+                Assert.Equal(3, list.Items.Count);
                 prompts.SelectedNode = Node(prompts, "0");
                 Ui.ClickCell(list, 0, 2);
                 TextBox editor = Ui.Field<TextBox>(main, "txtStartup_UserPrompt");
@@ -256,12 +265,16 @@ namespace RenraTro.Tests
                 Assert.False(Ui.Find<GroupBox>(main, "gbxLC39").Enabled);
                 Ui.Find<ComboBox>(main, "cbxLaser_ScanMode").SelectedIndex = 1;
                 Ui.Find<ComboBox>(main, "cbxC39_Max").SelectedIndex = 30;
+                Ui.Find<CheckBox>(main, "chkC39_7").Checked = true;
                 Assert.Equal(30, frmMain.zacFile.ccd.code39.Max);
 
                 SaveAndReopen(main, "201");
                 Assert.False(Ui.Find<CheckBox>(main, "chkLC39_Enable").Checked);
                 Assert.Equal(1, Ui.Find<ComboBox>(main, "cbxLaser_ScanMode").SelectedIndex);
                 Assert.Equal("30", Ui.Find<ComboBox>(main, "cbxC39_Max").Text);
+                // Concatenation and check digit verification are stored apart.
+                Assert.True(Ui.Find<CheckBox>(main, "chkC39_7").Checked);
+                Assert.False(Ui.Find<CheckBox>(main, "chkC39_2").Checked);
 
                 Ui.Modal(() => Ui.Find<Button>(main, "btnBarcode_Restore").PerformClick());
                 Assert.Equal(4, Ui.Find<ComboBox>(main, "cbxLaser_ScanMode").SelectedIndex);
@@ -334,6 +347,14 @@ namespace RenraTro.Tests
                 NumericUpDown length = Ui.Field<NumericUpDown>(main, "nudLookUp_Length");
                 Assert.True(length.Visible);
                 length.Value = 12;
+                Ui.ClickCell(fields, 2, 1);
+                Ui.Field<NumericUpDown>(main, "nudLookUp_Offset").Value = 30;
+                // A delimited lookup shown in between leaves the fixed offsets as they are.
+                Ui.Select(main, "402");
+                Ui.Find<ComboBox>(main, "cbxLookUp_Number").SelectedIndex = 2;
+                Ui.Find<RadioButton>(main, "rdoLookUp_Delimiter").Checked = true;
+                Ui.Select(main, "401");
+                Assert.Equal("30", fields.Items[2].SubItems[1].Text);
                 Ui.Find<CheckBox>(main, "chkLookUp_TrimSpace").Checked = true;
                 Ui.Find<RadioButton>(main, "rdoLookUp_Insert").Checked = true;
                 Assert.Equal(3, frmMain.zacFile.lookup[1].number_of_field);
@@ -341,6 +362,7 @@ namespace RenraTro.Tests
                 SaveAndReopen(main, "401");
                 Assert.Equal(3, fields.Items.Count);
                 Assert.Equal("12", fields.Items[1].SubItems[2].Text);
+                Assert.Equal("30", fields.Items[2].SubItems[1].Text);
                 Assert.True(Ui.Find<RadioButton>(main, "rdoLookUp_Fix").Checked);
                 Assert.True(Ui.Find<CheckBox>(main, "chkLookUp_TrimSpace").Checked);
                 Assert.True(Ui.Find<RadioButton>(main, "rdoLookUp_Insert").Checked);

@@ -115,6 +115,7 @@ namespace RenraTro.Tests
                     Assert.Equal("STOCK", Ui.Text(received.menu[1].caption).TrimEnd());
                     Assert.Equal(1, received.startup.start_form);
                     Assert.Equal(4, received.initial.Key_Click);
+                    Assert.Equal(frmMain.zacFile.startup.prompt[30].data.Select(Ui.Text), received.startup.prompt[30].data.Select(Ui.Text));
                 });
             }
         }
