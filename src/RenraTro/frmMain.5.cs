@@ -338,6 +338,9 @@ namespace RenraTro
             txtStartup_UserPrompt.Font = new Font("Verdana", 9F);
             txtStartup_UserPrompt.Size = new Size(0, 0);
             txtStartup_UserPrompt.Location = new Point(0, 0);
+            // Under Mono a list's own child is drawn over the rows only when a shown control
+            // comes before it in Controls, as the More buttons do in lvwForm.
+            lvwPrompt.Controls.Add(new Label { Size = Size.Empty });
             lvwPrompt.Controls.Add(txtStartup_UserPrompt);
 
             txtStartup_UserPrompt.KeyPress += new KeyPressEventHandler(txtStartup_UserPrompt_KeyPress);
@@ -940,6 +943,24 @@ namespace RenraTro
             if (Setting) return;
 
             zacFile.initial.Key_Click = (byte)cbxInit_KeyClick.SelectedIndex;
+
+            ZAC_Chenged(false);
+        }
+
+        private void cbxInit_UpInterface_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (Setting) return;
+
+            zacFile.initial.Upload_Interface = (byte)cbxInit_UpInterface.SelectedIndex;
+
+            ZAC_Chenged(false);
+        }
+
+        private void cbxInit_DnInterface_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (Setting) return;
+
+            zacFile.initial.Download_Interface = (byte)cbxInit_DnInterface.SelectedIndex;
 
             ZAC_Chenged(false);
         }

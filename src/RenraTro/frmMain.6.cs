@@ -234,6 +234,114 @@ namespace RenraTro
 			this.ZAC_Chenged(false);
 		}
 
+		private void chkSecurity_KeyClick_CheckedChanged(object sender, EventArgs e)
+		{
+			ReleaseFocus();
+            
+            if (Setting)
+            {
+				return;
+			}
+			zacFile.security.KeyClick = (byte)(chkSecurity_KeyClick.Checked ? 1 : 0);
+			this.ZAC_Chenged(false);
+		}
+
+		private void chkSecurity_BarcodeGoodRead_CheckedChanged(object sender, EventArgs e)
+		{
+			ReleaseFocus();
+            
+            if (Setting)
+            {
+				return;
+			}
+			zacFile.security.BarcodeGoodRead = (byte)(chkSecurity_BarcodeGoodRead.Checked ? 1 : 0);
+			this.ZAC_Chenged(false);
+		}
+
+		private void chkSecurity_MobileLink_CheckedChanged(object sender, EventArgs e)
+		{
+			ReleaseFocus();
+            
+            if (Setting)
+            {
+				return;
+			}
+			zacFile.security.MobileLink = (byte)(chkSecurity_MobileLink.Checked ? 1 : 0);
+			this.ZAC_Chenged(false);
+		}
+
+		private void chkSecurity_UploadPort_CheckedChanged(object sender, EventArgs e)
+		{
+			ReleaseFocus();
+            
+            if (Setting)
+            {
+				return;
+			}
+			zacFile.security.UploadPort = (byte)(chkSecurity_UploadPort.Checked ? 1 : 0);
+			this.ZAC_Chenged(false);
+		}
+
+		private void chkSecurity_DownloadPort_CheckedChanged(object sender, EventArgs e)
+		{
+			ReleaseFocus();
+            
+            if (Setting)
+            {
+				return;
+			}
+			zacFile.security.DownloadPort = (byte)(chkSecurity_DownloadPort.Checked ? 1 : 0);
+			this.ZAC_Chenged(false);
+		}
+
+		private void chkSecurity_Baudrate_CheckedChanged(object sender, EventArgs e)
+		{
+			ReleaseFocus();
+            
+            if (Setting)
+            {
+				return;
+			}
+			zacFile.security.Baudrate = (byte)(chkSecurity_Baudrate.Checked ? 1 : 0);
+			this.ZAC_Chenged(false);
+		}
+
+		private void chkSecurity_DataDeletion_CheckedChanged(object sender, EventArgs e)
+		{
+			ReleaseFocus();
+            
+            if (Setting)
+            {
+				return;
+			}
+			zacFile.security.DataDeletion = (byte)(chkSecurity_DataDeletion.Checked ? 1 : 0);
+			this.ZAC_Chenged(false);
+		}
+
+		private void chkSecurity_EntryOption_CheckedChanged(object sender, EventArgs e)
+		{
+			ReleaseFocus();
+            
+            if (Setting)
+            {
+				return;
+			}
+			zacFile.security.EntryOptions = (byte)(chkSecurity_EntryOption.Checked ? 1 : 0);
+			this.ZAC_Chenged(false);
+		}
+
+		private void chkSecurity_WarningBeep_CheckedChanged(object sender, EventArgs e)
+		{
+			ReleaseFocus();
+            
+            if (Setting)
+            {
+				return;
+			}
+			zacFile.security.WarningBeep = (byte)(chkSecurity_WarningBeep.Checked ? 1 : 0);
+			this.ZAC_Chenged(false);
+		}
+
 		private void chkSecurity_AllowUpload_CheckedChanged(object sender, EventArgs e)
 		{
 			// The second password box is usable only while upload is allowed; updated before the

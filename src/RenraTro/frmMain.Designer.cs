@@ -2541,6 +2541,7 @@ namespace RenraTro
             this.cbxInit_StayLCD.Size = new System.Drawing.Size(110, 21);
             this.cbxInit_StayLCD.FormattingEnabled = true;
             this.cbxInit_StayLCD.SelectedIndexChanged += new System.EventHandler(this.cbxInit_StayLCD_SelectedIndexChanged);
+            this.cbxInit_StayLCD.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Num_KeyPress);
             // 
             // rdoInit_Press
             // 
@@ -2623,6 +2624,7 @@ namespace RenraTro
             this.cbxInit_Backlight_ms.Size = new System.Drawing.Size(110, 21);
             this.cbxInit_Backlight_ms.FormattingEnabled = true;
             this.cbxInit_Backlight_ms.SelectedIndexChanged += new System.EventHandler(this.cbxInit_Backlight_ms_SelectedIndexChanged);
+            this.cbxInit_Backlight_ms.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Num_KeyPress);
             // 
             // lblInit_WarningBeep
             // 
@@ -2679,6 +2681,7 @@ namespace RenraTro
             this.cbxInit_UpInterface.Size = new System.Drawing.Size(110, 21);
             this.cbxInit_UpInterface.FormattingEnabled = true;
             this.cbxInit_UpInterface.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxInit_UpInterface.SelectedIndexChanged += new System.EventHandler(this.cbxInit_UpInterface_SelectedIndexChanged);
             // 
             // lblInit_DnInterface
             // 
@@ -2697,6 +2700,7 @@ namespace RenraTro
             this.cbxInit_DnInterface.Size = new System.Drawing.Size(110, 21);
             this.cbxInit_DnInterface.FormattingEnabled = true;
             this.cbxInit_DnInterface.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxInit_DnInterface.SelectedIndexChanged += new System.EventHandler(this.cbxInit_DnInterface_SelectedIndexChanged);
             // 
             // chkFunc
             // 
@@ -2725,6 +2729,7 @@ namespace RenraTro
             this.panFunction.Controls.Add(this.cbxFunc_1);
             this.panFunction.Controls.Add(this.lblFunc_1);
             this.panFunction.Location = new System.Drawing.Point(10, 34);
+            this.panFunction.Enabled = false;
             this.panFunction.Name = "panFunction";
             this.panFunction.Size = new System.Drawing.Size(330, 182);
             // 
@@ -2993,6 +2998,7 @@ namespace RenraTro
             this.chkSecurity_KeyClick.Tag = "Key Click";
             this.chkSecurity_KeyClick.Text = "Key Click";
             this.chkSecurity_KeyClick.UseVisualStyleBackColor = true;
+            this.chkSecurity_KeyClick.CheckedChanged += new System.EventHandler(this.chkSecurity_KeyClick_CheckedChanged);
             // 
             // chkSecurity_BarcodeGoodRead
             // 
@@ -3002,6 +3008,7 @@ namespace RenraTro
             this.chkSecurity_BarcodeGoodRead.Tag = "Barcode Good Read";
             this.chkSecurity_BarcodeGoodRead.Text = "Barcode Good Read";
             this.chkSecurity_BarcodeGoodRead.UseVisualStyleBackColor = true;
+            this.chkSecurity_BarcodeGoodRead.CheckedChanged += new System.EventHandler(this.chkSecurity_BarcodeGoodRead_CheckedChanged);
             // 
             // chkSecurity_MobileLink
             // 
@@ -3011,6 +3018,7 @@ namespace RenraTro
             this.chkSecurity_MobileLink.Tag = "Mobile Link";
             this.chkSecurity_MobileLink.Text = "Mobile Link";
             this.chkSecurity_MobileLink.UseVisualStyleBackColor = true;
+            this.chkSecurity_MobileLink.CheckedChanged += new System.EventHandler(this.chkSecurity_MobileLink_CheckedChanged);
             // 
             // chkSecurity_UploadPort
             // 
@@ -3020,6 +3028,7 @@ namespace RenraTro
             this.chkSecurity_UploadPort.Tag = "Upload Port";
             this.chkSecurity_UploadPort.Text = "Upload Port";
             this.chkSecurity_UploadPort.UseVisualStyleBackColor = true;
+            this.chkSecurity_UploadPort.CheckedChanged += new System.EventHandler(this.chkSecurity_UploadPort_CheckedChanged);
             // 
             // chkSecurity_DownloadPort
             // 
@@ -3029,6 +3038,7 @@ namespace RenraTro
             this.chkSecurity_DownloadPort.Tag = "Download Port";
             this.chkSecurity_DownloadPort.Text = "Download Port";
             this.chkSecurity_DownloadPort.UseVisualStyleBackColor = true;
+            this.chkSecurity_DownloadPort.CheckedChanged += new System.EventHandler(this.chkSecurity_DownloadPort_CheckedChanged);
             // 
             // chkSecurity_Baudrate
             // 
@@ -3038,6 +3048,7 @@ namespace RenraTro
             this.chkSecurity_Baudrate.Tag = "Baud rate";
             this.chkSecurity_Baudrate.Text = "Baud rate";
             this.chkSecurity_Baudrate.UseVisualStyleBackColor = true;
+            this.chkSecurity_Baudrate.CheckedChanged += new System.EventHandler(this.chkSecurity_Baudrate_CheckedChanged);
             // 
             // chkSecurity_DataDeletion
             // 
@@ -3047,6 +3058,7 @@ namespace RenraTro
             this.chkSecurity_DataDeletion.Tag = "Data Deletion";
             this.chkSecurity_DataDeletion.Text = "Data Deletion";
             this.chkSecurity_DataDeletion.UseVisualStyleBackColor = true;
+            this.chkSecurity_DataDeletion.CheckedChanged += new System.EventHandler(this.chkSecurity_DataDeletion_CheckedChanged);
             // 
             // chkSecurity_EntryOption
             // 
@@ -3056,6 +3068,7 @@ namespace RenraTro
             this.chkSecurity_EntryOption.Tag = "Entry Option";
             this.chkSecurity_EntryOption.Text = "Entry Option";
             this.chkSecurity_EntryOption.UseVisualStyleBackColor = true;
+            this.chkSecurity_EntryOption.CheckedChanged += new System.EventHandler(this.chkSecurity_EntryOption_CheckedChanged);
             // 
             // chkSecurity_WarningBeep
             // 
@@ -3065,6 +3078,7 @@ namespace RenraTro
             this.chkSecurity_WarningBeep.Tag = "Warning Beep";
             this.chkSecurity_WarningBeep.Text = "Warning Beep";
             this.chkSecurity_WarningBeep.UseVisualStyleBackColor = true;
+            this.chkSecurity_WarningBeep.CheckedChanged += new System.EventHandler(this.chkSecurity_WarningBeep_CheckedChanged);
             // 
             // chkSecurity_Wlan_CELLting
             // 
@@ -3086,7 +3100,7 @@ namespace RenraTro
             // 
             // chkSecurity_AllowUpload
             // 
-            this.chkSecurity_AllowUpload.Location = new System.Drawing.Point(730, 10);
+            this.chkSecurity_AllowUpload.Location = new System.Drawing.Point(10, 40);
             this.chkSecurity_AllowUpload.Name = "chkSecurity_AllowUpload";
             this.chkSecurity_AllowUpload.Size = new System.Drawing.Size(350, 20);
             this.chkSecurity_AllowUpload.Tag = "Allow upload of the application";
@@ -3096,7 +3110,7 @@ namespace RenraTro
             // 
             // lblSecurity_Password5
             // 
-            this.lblSecurity_Password5.Location = new System.Drawing.Point(730, 37);
+            this.lblSecurity_Password5.Location = new System.Drawing.Point(10, 67);
             this.lblSecurity_Password5.Name = "lblSecurity_Password5";
             this.lblSecurity_Password5.Size = new System.Drawing.Size(236, 16);
             this.lblSecurity_Password5.Tag = "Upload password";
@@ -3104,10 +3118,11 @@ namespace RenraTro
             // 
             // txtSecurity_Password5
             // 
-            this.txtSecurity_Password5.Location = new System.Drawing.Point(970, 34);
+            this.txtSecurity_Password5.Location = new System.Drawing.Point(250, 64);
             this.txtSecurity_Password5.Name = "txtSecurity_Password5";
             this.txtSecurity_Password5.Size = new System.Drawing.Size(110, 21);
             this.txtSecurity_Password5.MaxLength = 5;
+            this.txtSecurity_Password5.Enabled = false;
             this.txtSecurity_Password5.TextChanged += new System.EventHandler(this.txtSecurity_Password5_TextChanged);
             // 
             // chkFn_SaveCollect
@@ -3143,6 +3158,7 @@ namespace RenraTro
             this.panFileName.Controls.Add(this.txtFn_Form0);
             this.panFileName.Controls.Add(this.chkFn_Form0);
             this.panFileName.Location = new System.Drawing.Point(10, 34);
+            this.panFileName.Enabled = false;
             this.panFileName.Name = "panFileName";
             this.panFileName.Size = new System.Drawing.Size(350, 260);
             // 
@@ -3161,7 +3177,9 @@ namespace RenraTro
             this.txtFn_Form0.Name = "txtFn_Form0";
             this.txtFn_Form0.Size = new System.Drawing.Size(160, 21);
             this.txtFn_Form0.MaxLength = 16;
+            this.txtFn_Form0.Enabled = false;
             this.txtFn_Form0.TextChanged += new System.EventHandler(this.txtFn_Form_TextChanged);
+            this.txtFn_Form0.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Name_KeyPress);
             // 
             // chkFn_Form1
             // 
@@ -3178,7 +3196,9 @@ namespace RenraTro
             this.txtFn_Form1.Name = "txtFn_Form1";
             this.txtFn_Form1.Size = new System.Drawing.Size(160, 21);
             this.txtFn_Form1.MaxLength = 16;
+            this.txtFn_Form1.Enabled = false;
             this.txtFn_Form1.TextChanged += new System.EventHandler(this.txtFn_Form_TextChanged);
+            this.txtFn_Form1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Name_KeyPress);
             // 
             // chkFn_Form2
             // 
@@ -3195,7 +3215,9 @@ namespace RenraTro
             this.txtFn_Form2.Name = "txtFn_Form2";
             this.txtFn_Form2.Size = new System.Drawing.Size(160, 21);
             this.txtFn_Form2.MaxLength = 16;
+            this.txtFn_Form2.Enabled = false;
             this.txtFn_Form2.TextChanged += new System.EventHandler(this.txtFn_Form_TextChanged);
+            this.txtFn_Form2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Name_KeyPress);
             // 
             // chkFn_Form3
             // 
@@ -3212,7 +3234,9 @@ namespace RenraTro
             this.txtFn_Form3.Name = "txtFn_Form3";
             this.txtFn_Form3.Size = new System.Drawing.Size(160, 21);
             this.txtFn_Form3.MaxLength = 16;
+            this.txtFn_Form3.Enabled = false;
             this.txtFn_Form3.TextChanged += new System.EventHandler(this.txtFn_Form_TextChanged);
+            this.txtFn_Form3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Name_KeyPress);
             // 
             // chkFn_Form4
             // 
@@ -3229,7 +3253,9 @@ namespace RenraTro
             this.txtFn_Form4.Name = "txtFn_Form4";
             this.txtFn_Form4.Size = new System.Drawing.Size(160, 21);
             this.txtFn_Form4.MaxLength = 16;
+            this.txtFn_Form4.Enabled = false;
             this.txtFn_Form4.TextChanged += new System.EventHandler(this.txtFn_Form_TextChanged);
+            this.txtFn_Form4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Name_KeyPress);
             // 
             // chkFn_Form5
             // 
@@ -3246,7 +3272,9 @@ namespace RenraTro
             this.txtFn_Form5.Name = "txtFn_Form5";
             this.txtFn_Form5.Size = new System.Drawing.Size(160, 21);
             this.txtFn_Form5.MaxLength = 16;
+            this.txtFn_Form5.Enabled = false;
             this.txtFn_Form5.TextChanged += new System.EventHandler(this.txtFn_Form_TextChanged);
+            this.txtFn_Form5.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Name_KeyPress);
             // 
             // chkFn_Form6
             // 
@@ -3263,7 +3291,9 @@ namespace RenraTro
             this.txtFn_Form6.Name = "txtFn_Form6";
             this.txtFn_Form6.Size = new System.Drawing.Size(160, 21);
             this.txtFn_Form6.MaxLength = 16;
+            this.txtFn_Form6.Enabled = false;
             this.txtFn_Form6.TextChanged += new System.EventHandler(this.txtFn_Form_TextChanged);
+            this.txtFn_Form6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Name_KeyPress);
             // 
             // chkFn_Form7
             // 
@@ -3280,7 +3310,9 @@ namespace RenraTro
             this.txtFn_Form7.Name = "txtFn_Form7";
             this.txtFn_Form7.Size = new System.Drawing.Size(160, 21);
             this.txtFn_Form7.MaxLength = 16;
+            this.txtFn_Form7.Enabled = false;
             this.txtFn_Form7.TextChanged += new System.EventHandler(this.txtFn_Form_TextChanged);
+            this.txtFn_Form7.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Name_KeyPress);
             // 
             // chkFn_Form8
             // 
@@ -3297,7 +3329,9 @@ namespace RenraTro
             this.txtFn_Form8.Name = "txtFn_Form8";
             this.txtFn_Form8.Size = new System.Drawing.Size(160, 21);
             this.txtFn_Form8.MaxLength = 16;
+            this.txtFn_Form8.Enabled = false;
             this.txtFn_Form8.TextChanged += new System.EventHandler(this.txtFn_Form_TextChanged);
+            this.txtFn_Form8.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Name_KeyPress);
             // 
             // chkFn_Form9
             // 
@@ -3314,7 +3348,9 @@ namespace RenraTro
             this.txtFn_Form9.Name = "txtFn_Form9";
             this.txtFn_Form9.Size = new System.Drawing.Size(160, 21);
             this.txtFn_Form9.MaxLength = 16;
+            this.txtFn_Form9.Enabled = false;
             this.txtFn_Form9.TextChanged += new System.EventHandler(this.txtFn_Form_TextChanged);
+            this.txtFn_Form9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Name_KeyPress);
             // 
             // tbcSymbology
             // 
@@ -5348,6 +5384,7 @@ namespace RenraTro
             this.txtLaser_Preambe.Location = new System.Drawing.Point(135, 0);
             this.txtLaser_Preambe.Name = "txtLaser_Preambe";
             this.txtLaser_Preambe.Size = new System.Drawing.Size(110, 21);
+            this.txtLaser_Preambe.MaxLength = 10;
             // 
             // lblLaser_Postambe
             // 
@@ -5362,6 +5399,7 @@ namespace RenraTro
             this.txtLaser_Postambe.Location = new System.Drawing.Point(135, 26);
             this.txtLaser_Postambe.Name = "txtLaser_Postambe";
             this.txtLaser_Postambe.Size = new System.Drawing.Size(110, 21);
+            this.txtLaser_Postambe.MaxLength = 10;
             // 
             // btnLaser_UpdatePrePostamble
             // 
@@ -7378,6 +7416,7 @@ namespace RenraTro
             this.txtMenu_Caption.Name = "txtMenu_Caption";
             this.txtMenu_Caption.Size = new System.Drawing.Size(200, 21);
             this.txtMenu_Caption.MaxLength = 16;
+            this.txtMenu_Caption.Enabled = false;
             this.txtMenu_Caption.TextChanged += new System.EventHandler(this.txtMenu_Caption_TextChanged);
             // 
             // lblMenu_ESC
@@ -7605,6 +7644,7 @@ namespace RenraTro
             this.chkLookUp_OnlyRead.Text = "Read only";
             this.chkLookUp_OnlyRead.UseVisualStyleBackColor = true;
             this.chkLookUp_OnlyRead.CheckedChanged += new System.EventHandler(this.chkLookUp_OnlyRead_CheckedChanged);
+            this.chkLookUp_OnlyRead.CheckedChanged += new System.EventHandler(this.chkLookUp_OnlyRead_CheckedChanged);
             // 
             // chkLookUp_CanbeUpload
             // 
@@ -7634,6 +7674,7 @@ namespace RenraTro
             this.chkLookUp_ShowMessage.Tag = "Show message";
             this.chkLookUp_ShowMessage.Text = "Show message";
             this.chkLookUp_ShowMessage.UseVisualStyleBackColor = true;
+            this.chkLookUp_ShowMessage.CheckedChanged += new System.EventHandler(this.chkLookUp_OnlyRead_CheckedChanged);
             // 
             // gbxLookUp_Match
             // 
@@ -8366,6 +8407,9 @@ namespace RenraTro
             txtMenu_ItemName.Font = new Font("Verdana", 9f);
             txtMenu_ItemName.Size = new Size(0, 0);
             txtMenu_ItemName.Location = new Point(0, 0);
+            // Under Mono a list's own child is drawn over the rows only when a shown control
+            // comes before it in Controls, as the More buttons do in lvwForm.
+            lvwMenu.Controls.Add(new Label { Size = Size.Empty });
             lvwMenu.Controls.Add(txtMenu_ItemName);
             txtMenu_ItemName.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMenu_ItemName_KeyDown);
             txtMenu_ItemName.Leave += new System.EventHandler(this.txtMenu_ItemName_Leave);
@@ -8786,6 +8830,9 @@ namespace RenraTro
             nudLookUp_Offset.Minimum = 1;
             nudLookUp_Offset.Maximum = 65535;
             nudLookUp_Offset.Location = new Point(0, 0);
+            // Under Mono a list's own child is drawn over the rows only when a shown control
+            // comes before it in Controls, as the More buttons do in lvwForm.
+            lvwLookup.Controls.Add(new Label { Size = Size.Empty });
             lvwLookup.Controls.Add(nudLookUp_Offset);
             nudLookUp_Offset.ValueChanged += new System.EventHandler(this.nudLookUp_Offset_ValueChanged);
             nudLookUp_Offset.Leave += new System.EventHandler(this.nudLookUp_Offset_Leave);

@@ -218,6 +218,8 @@ namespace RenraTro.Tests
             });
         }
 
+        static readonly string[] Rights = { "KeyClick", "BarcodeGoodRead", "MobileLink", "UploadPort", "DownloadPort", "Baudrate", "DataDeletion", "EntryOption", "WarningBeep" };
+
         [Fact]
         public void Job08_TerminalSettingsAreKept()
         {
@@ -231,6 +233,12 @@ namespace RenraTro.Tests
                 Ui.Find<TextBox>(main, "txtSecurity_Password").Text = "1234";
                 Assert.True(Ui.Find<Panel>(main, "panSecurity_Check").Enabled);
                 Ui.Find<CheckBox>(main, "chkSecurity_EditData").Checked = true;
+                foreach (string right in Rights)
+                {
+                    Ui.Find<CheckBox>(main, "chkSecurity_" + right).Checked = true;
+                }
+                Ui.Find<ComboBox>(main, "cbxInit_UpInterface").SelectedIndex = 2;
+                Ui.Find<ComboBox>(main, "cbxInit_DnInterface").SelectedIndex = 3;
                 Ui.Find<CheckBox>(main, "chkFn_SaveCollect").Checked = true;
                 Ui.Find<CheckBox>(main, "chkFn_Form2").Checked = true;
                 Ui.Find<TextBox>(main, "txtFn_Form2").Text = "STOCK.TXT";
@@ -243,6 +251,9 @@ namespace RenraTro.Tests
                 Assert.Equal(7, Ui.Find<ComboBox>(main, "cbxFunc_3").SelectedIndex);
                 Assert.Equal("1234", Ui.Find<TextBox>(main, "txtSecurity_Password").Text);
                 Assert.True(Ui.Find<CheckBox>(main, "chkSecurity_EditData").Checked);
+                Assert.All(Rights, right => Assert.True(Ui.Find<CheckBox>(main, "chkSecurity_" + right).Checked, right));
+                Assert.Equal(2, Ui.Find<ComboBox>(main, "cbxInit_UpInterface").SelectedIndex);
+                Assert.Equal(3, Ui.Find<ComboBox>(main, "cbxInit_DnInterface").SelectedIndex);
                 Assert.True(Ui.Find<CheckBox>(main, "chkFn_Form2").Checked);
                 Assert.Equal("STOCK.TXT", Ui.Find<TextBox>(main, "txtFn_Form2").Text);
 
@@ -357,6 +368,8 @@ namespace RenraTro.Tests
                 Assert.Equal("30", fields.Items[2].SubItems[1].Text);
                 Ui.Find<CheckBox>(main, "chkLookUp_TrimSpace").Checked = true;
                 Ui.Find<RadioButton>(main, "rdoLookUp_Insert").Checked = true;
+                Ui.Find<CheckBox>(main, "chkLookUp_OnlyRead").Checked = true;
+                Ui.Find<CheckBox>(main, "chkLookUp_ShowMessage").Checked = true;
                 Assert.Equal(3, frmMain.zacFile.lookup[1].number_of_field);
 
                 SaveAndReopen(main, "401");
@@ -366,6 +379,7 @@ namespace RenraTro.Tests
                 Assert.True(Ui.Find<RadioButton>(main, "rdoLookUp_Fix").Checked);
                 Assert.True(Ui.Find<CheckBox>(main, "chkLookUp_TrimSpace").Checked);
                 Assert.True(Ui.Find<RadioButton>(main, "rdoLookUp_Insert").Checked);
+                Assert.True(Ui.Find<CheckBox>(main, "chkLookUp_ShowMessage").Checked);
             });
         }
 
