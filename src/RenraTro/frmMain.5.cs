@@ -662,8 +662,7 @@ namespace RenraTro
             switch (i)
             {
                 case 2: // User Prompt
-                    // Row 1 of group 15 and rows whose default text is gray are read-only.
-                    if (!(idxPrompt == 15 && idxWord == 1))
+                    // Rows whose default text is gray are read-only.
                         if (lvwPrompt.Items[idxWord].SubItems[1].ForeColor != Color.Gray)
                         {
                             if (encode_type == ZAC.ENCODE_TYPE.Hebrew)

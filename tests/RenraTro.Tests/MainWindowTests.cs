@@ -181,11 +181,17 @@ namespace RenraTro.Tests
                 Ui.Select(main, "1");
                 TreeView prompts = Ui.Find<TreeView>(main, "tvwPrompt");
                 ListView list = Ui.Find<ListView>(main, "lvwPrompt");
+                TextBox editor = Ui.Field<TextBox>(main, "txtStartup_UserPrompt");
+                // Mobile Settings shows its three stored lines, each editable in its own row.
                 prompts.SelectedNode = Node(prompts, "15");
                 Assert.Equal(3, list.Items.Count);
+                Ui.ClickCell(list, 1, 2);
+                Assert.True(editor.Visible);
+                editor.Text = "2.Link";
+                Ui.Raise(editor, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                Assert.Equal("2.Link", Ui.Text(frmMain.zacFile.startup.prompt[15].data[1]));
                 prompts.SelectedNode = Node(prompts, "0");
                 Ui.ClickCell(list, 0, 2);
-                TextBox editor = Ui.Field<TextBox>(main, "txtStartup_UserPrompt");
                 Assert.True(editor.Visible);
                 editor.Text = "1.Stock";
                 Ui.Raise(editor, "OnKeyDown", new KeyEventArgs(Keys.Return));
