@@ -211,7 +211,7 @@ namespace RenraTro
         /// <param name="Count">wait receive bytes</param>
         public void ReadPort(ref byte[] RecvBty, int recTimeOut, int Count)
         {
-            if (!hComm.IsOpen) return;
+            if (!hComm.IsOpen) { RecvBty = new byte[0]; return; }
             List<byte> m_Buffer = new List<byte>();
             long DelayTick = DateTime.Now.Ticks;
             exitRead = false;
