@@ -370,7 +370,7 @@ namespace RenraTro
                 zacFile.security.SetDateTime = rawdata[18611];
                 zacFile.security.LoadApplication = rawdata[18612];
                 zacFile.security.LoadLookupFile = rawdata[18613];
-                zacFile.security.KeyClick = rawdata[18713];
+                zacFile.security.KeyClick = rawdata[18714];
                 zacFile.security.BarcodeGoodRead = rawdata[18715];
                 zacFile.security.MobileLink = rawdata[18722];
                 zacFile.security.UploadPort = rawdata[18614];
@@ -764,12 +764,12 @@ namespace RenraTro
             }
             else
             {
-                // UPC-A has no flags of its own in the image, so the EAN-13 enable and check-digit
-                // flags stand in for it. The leading zero is always sent.
+                // UPC-A has no enable flag of its own in the image, so the EAN-13 enable flag
+                // stands in for it. The leading zero is always sent.
                 zacFile.ccd.upc.UPCA_Enable = (zacFile.symbology.Ean13a.Enable == 1) ? true : false;
                 zacFile.ccd.upc.UPCE_Enable = (zacFile.symbology.Upce.Enable == 1) ? true : false;
                 zacFile.ccd.upc.UPCA_LeadingZero = true;    //default send
-                zacFile.ccd.upc.UPCA_SendCheckDigit = (zacFile.symbology.Ean13a.TCD == 1) ? true : false;
+                zacFile.ccd.upc.UPCA_SendCheckDigit = (zacFile.symbology.Ean13a.UPCA_TCD == 1) ? true : false;
                 zacFile.ccd.upc.UPCE_LeadingZero = true;    //default send
                 zacFile.ccd.upc.UPCE_SendCheckDigit = (zacFile.symbology.Upce.TCD == 1) ? true : false;
             }
@@ -789,10 +789,10 @@ namespace RenraTro
                 }
                 else
                 {
-                    zacFile.ccd.ue.UPCE2A_Enable = false;
-                    // The UPC-A to EAN-13 switch is taken from the UPC-E "Convert_UPCA" bit.
+                    zacFile.ccd.ue.UPCE2A_Enable = (zacFile.symbology.Upce.Convert_UPCA == 1) ? true : false;
+                    // The UPC-A to EAN-13 switch is taken from the EAN-13 "Convert_UPCA_E13" bit.
                     // ISBN/ISSN conversion follows only the ISSN bit.
-                    zacFile.ccd.ue.UPCA2E13_Enable = (zacFile.symbology.Upce.Convert_UPCA == 1) ? true : false;
+                    zacFile.ccd.ue.UPCA2E13_Enable = (zacFile.symbology.Ean13a.Convert_UPCA_E13 == 1) ? true : false;
                     zacFile.ccd.ue.ISBN_ISSNConversion = (zacFile.symbology.Ean13a.ISSN == 1) ? true : false;
                     zacFile.ccd.ue.AddOn2 = false;      //cannot find this setting in previous version
                     zacFile.ccd.ue.AddOn5 = false;      //cannot find this setting in previous version
