@@ -717,12 +717,12 @@ namespace RenraTro
             }
             else
             {
-                // UPC-A has no separate flag in the image, so it follows the EAN-13 enable and its
-                // TCD. Leading zeros are always on.
+                // UPC-A has no separate enable flag in the image, so it follows the EAN-13 enable;
+                // its TCD comes from the UPC-A bit. Leading zeros are always on.
                 zacFile.ccd.upc.UPCA_Enable = zacFile.symbology.Ean13a.Enable == 1;
                 zacFile.ccd.upc.UPCE_Enable = zacFile.symbology.Upce.Enable == 1;
                 zacFile.ccd.upc.UPCA_LeadingZero = true;
-                zacFile.ccd.upc.UPCA_SendCheckDigit = zacFile.symbology.Ean13a.TCD == 1;
+                zacFile.ccd.upc.UPCA_SendCheckDigit = zacFile.symbology.Ean13a.UPCA_TCD == 1;
                 zacFile.ccd.upc.UPCE_LeadingZero = true;
                 zacFile.ccd.upc.UPCE_SendCheckDigit = zacFile.symbology.Upce.TCD == 1;
             }
@@ -736,8 +736,8 @@ namespace RenraTro
             }
             else
             {
-                zacFile.ccd.ue.UPCE2A_Enable = false;
-                zacFile.ccd.ue.UPCA2E13_Enable = zacFile.symbology.Upce.Convert_UPCA == 1;
+                zacFile.ccd.ue.UPCE2A_Enable = zacFile.symbology.Upce.Convert_UPCA == 1;
+                zacFile.ccd.ue.UPCA2E13_Enable = zacFile.symbology.Ean13a.Convert_UPCA_E13 == 1;
                 // The combined ISBN/ISSN conversion follows only the ISSN bit. The ISBN bit
                 // decoded earlier is not used here.
                 zacFile.ccd.ue.ISBN_ISSNConversion = zacFile.symbology.Ean13a.ISSN == 1;
