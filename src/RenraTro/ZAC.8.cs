@@ -208,8 +208,8 @@ namespace RenraTro
                 rawdata[17029] = (byte)'2';
             zacFile.startup.prompt[9].data.Add(GetFragmentArray(rawdata, 17029, 21));
 
-            if (rawdata[19354] == '4')
-                rawdata[19354] = (byte)'3';
+            if (rawdata[17050] == '4')
+                rawdata[17050] = (byte)'3';
             zacFile.startup.prompt[9].data.Add(GetFragmentArray(rawdata, 17050, 21));
 
 
@@ -739,7 +739,7 @@ namespace RenraTro
                 zacFile.ccd.upc.UPCE_Enable = zacFile.symbology.Upce.Enable == 1 ? true : false;
                 // The leading-zero flags are true in both modes.
                 zacFile.ccd.upc.UPCA_LeadingZero = true;
-                zacFile.ccd.upc.UPCA_SendCheckDigit = zacFile.symbology.Ean13a.TCD == 1 ? true : false;
+                zacFile.ccd.upc.UPCA_SendCheckDigit = zacFile.symbology.Ean13a.UPCA_TCD == 1 ? true : false;
                 zacFile.ccd.upc.UPCE_LeadingZero = true;
                 zacFile.ccd.upc.UPCE_SendCheckDigit = zacFile.symbology.Upce.TCD == 1 ? true : false;
             }
@@ -754,10 +754,9 @@ namespace RenraTro
             }
             else
             {
-                // UPC-E expansion and add-ons are off in both modes; only the two conversions
-                // follow the file.
-                zacFile.ccd.ue.UPCE2A_Enable = false;
-                zacFile.ccd.ue.UPCA2E13_Enable = zacFile.symbology.Upce.Convert_UPCA == 1 ? true : false;
+                // Add-ons are off in both modes; the three conversions follow the file.
+                zacFile.ccd.ue.UPCE2A_Enable = zacFile.symbology.Upce.Convert_UPCA == 1 ? true : false;
+                zacFile.ccd.ue.UPCA2E13_Enable = zacFile.symbology.Ean13a.Convert_UPCA_E13 == 1 ? true : false;
                 zacFile.ccd.ue.ISBN_ISSNConversion = zacFile.symbology.Ean13a.ISSN == 1 ? true : false;
                 zacFile.ccd.ue.AddOn2 = false;
                 zacFile.ccd.ue.AddOn5 = false;
