@@ -651,7 +651,7 @@ namespace RenraTro
                 // Leading-zero flags are always true in both branches; they are never taken from
                 // the image.
                 zacFile.ccd.upc.UPCA_LeadingZero = true;
-                zacFile.ccd.upc.UPCA_SendCheckDigit = (zacFile.symbology.Ean13a.TCD == 1);
+                zacFile.ccd.upc.UPCA_SendCheckDigit = (zacFile.symbology.Ean13a.UPCA_TCD == 1);
                 zacFile.ccd.upc.UPCE_LeadingZero = true;
                 zacFile.ccd.upc.UPCE_SendCheckDigit = (zacFile.symbology.Upce.TCD == 1);
             }
@@ -663,10 +663,10 @@ namespace RenraTro
                 zacFile.ccd.ue.AddOn2 = false;
                 zacFile.ccd.ue.AddOn5 = false;
             } else {
-                zacFile.ccd.ue.UPCE2A_Enable = false;
-                // UPCA2E13 is taken from the UPC-E Convert_UPCA bit, and the ISBN/ISSN conversion
+                zacFile.ccd.ue.UPCE2A_Enable = (zacFile.symbology.Upce.Convert_UPCA == 1);
+                // UPCA2E13 is taken from the EAN-13 Convert_UPCA_E13 bit, and the ISBN/ISSN conversion
                 // follows only the ISSN bit.
-                zacFile.ccd.ue.UPCA2E13_Enable = (zacFile.symbology.Upce.Convert_UPCA == 1);
+                zacFile.ccd.ue.UPCA2E13_Enable = (zacFile.symbology.Ean13a.Convert_UPCA_E13 == 1);
                 zacFile.ccd.ue.ISBN_ISSNConversion = (zacFile.symbology.Ean13a.ISSN == 1);
                 zacFile.ccd.ue.AddOn2 = false;
                 zacFile.ccd.ue.AddOn5 = false;
