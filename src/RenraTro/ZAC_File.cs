@@ -467,7 +467,7 @@ namespace RenraTro
             //MATRIX 100/102 don't have,but have symbology Checkdigit
             zac.symbology.Matrix25.Enable = ((Try_Bit(package[x + 0u], 2) == false) ? (byte)0 : (byte)1);
             zac.symbology.Matrix25.VCD = ((Try_Bit(package[x + 6u], 5) == false) ? (byte)0 : (byte)1);
-            zac.symbology.Matrix25.TCD = ((Try_Bit(package[x + 6u], 5) == false) ? (byte)0 : (byte)1);
+            zac.symbology.Matrix25.TCD = ((Try_Bit(package[x + 6u], 4) == false) ? (byte)0 : (byte)1);
             // Matrix25 start/stop is the top two bits of byte 7. For example, 0xC0 gives 3.
             zac.symbology.Matrix25.STSP = package[x + 7u];
             zac.symbology.Matrix25.STSP = (byte)(zac.symbology.Matrix25.STSP & 0xc0);
@@ -479,7 +479,7 @@ namespace RenraTro
 
             //CODABAR
             byte[] by = new byte[] { 0x00, 0x01, 0x00, 0x02, 0x00, 0x03, 0x00, 0x04 };
-            zac.symbology.Codabar.STSP = ((Try_Bit(package[x + 0u], 1) == false) ? (byte)0 : (byte)1);
+            zac.symbology.Codabar.Enable = ((Try_Bit(package[x + 0u], 1) == false) ? (byte)0 : (byte)1);
             // The Codabar value is bits 3 to 5 of byte 7 (0 to 7), mapped through the table. For
             // example, 3 gives 0x02, and any even value gives 0x00. Because of the mask, the index
             // never goes past the table.
