@@ -107,12 +107,12 @@ namespace RenraTro
             }
             
             // The click handlers check that the link data added here is non-empty.
-            this.lklWebSite.Links.Add(0, this.lklWebSite.Text.Length, "http://" + frmMain.Website);
-            this.lklMail.Links.Add(0, this.lklMail.Text.Length, "mailto:" + frmMain.E_mail);
             this.lblCompany.Text = frmMain.Company;
             this.lblAddress.Text = frmMain.Contact;
             this.lklMail.Text = frmMain.E_mail;
             this.lklWebSite.Text = frmMain.Website;
+            this.lklWebSite.Links.Add(0, this.lklWebSite.Text.Length, "http://" + frmMain.Website);
+            this.lklMail.Links.Add(0, this.lklMail.Text.Length, "mailto:" + frmMain.E_mail);
 
             FileInfo fileInfo = new FileInfo(Application.ExecutablePath);
             this.lblCopyright.Text = frmMain.Copyright;
@@ -139,7 +139,7 @@ namespace RenraTro
 
             if (!string.IsNullOrEmpty(Target))
             {
-                Process.Start(frmMain.Website);
+                Process.Start(Target);
             }
         }
 
