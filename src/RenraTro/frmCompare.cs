@@ -100,14 +100,15 @@ namespace RenraTro
                 txtMixValue.Enabled = true;
                 lblData.Text = "< " + data + " <";
 
-                // If both limits are zero, max becomes 1 so that min can stay strictly below it.
-                if ((int.Parse(txtMaxVale.Text) == 0) && (min == 0)) txtMaxVale.Text = "1";
+                // If both limits are zero, or max is empty and min is zero, max becomes 1 so that
+                // min can stay strictly below it.
+                if (((txtMaxVale.Text == "") || (int.Parse(txtMaxVale.Text) == 0)) && (min == 0)) txtMaxVale.Text = "1";
                 // Min is kept at most 65534 so that it can stay below the 65535 ceiling of max.
                 if (min > 65534) min = 65534;
 
                 // A min above the max text is replaced by max - 1, where max is the value read at
                 // load.
-                if (min > int.Parse(txtMaxVale.Text)) this.txtMixValue.Text = (max - 1).ToString();
+                if ((txtMaxVale.Text != "") && (min > int.Parse(txtMaxVale.Text))) this.txtMixValue.Text = (max - 1).ToString();
                 else this.txtMixValue.Text = min.ToString();
                 gbxComparison.Text = txtMixValue.Text + " < " + data + " < " + txtMaxVale.Text;
             }
@@ -168,8 +169,7 @@ namespace RenraTro
         }
 
         /// <summary>
-        /// Allows only digits and backspace, and only while the box holds text. The first character
-        /// typed into an empty box is not filtered.
+        /// Allows only digits and backspace, whether or not the box holds text.
         /// </summary>
         private void txtMaxVale_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -182,6 +182,7 @@ namespace RenraTro
                     if(e.KeyChar.CompareTo('\b')!=0) e.Handled=true;
                 }
             }
+            else if(!(e.KeyChar.CompareTo('0')>=0 && e.KeyChar.CompareTo('9')<=0) && e.KeyChar!=8) e.Handled=true;
         }
 
         private void txtMixValue_KeyPress(object sender, KeyPressEventArgs e)
@@ -193,6 +194,8 @@ namespace RenraTro
                 if (!(e.KeyChar.CompareTo('0') >= 0 && e.KeyChar.CompareTo('9') <= 0))
                     e.Handled = true;
             }
+            else if (!(e.KeyChar.CompareTo('0') >= 0 && e.KeyChar.CompareTo('9') <= 0) && e.KeyChar != 8)
+                e.Handled = true;
         }
 
         private void txtMaxVale_KeyUp(object sender, KeyEventArgs e)
@@ -251,20 +254,25 @@ namespace RenraTro
         }
 
         /// <summary>
-        /// Each limit is written as the low two bytes of the int, low byte first: 300 becomes 0x2C,
+        /// Each limit whose box holds a number is written as the low two bytes of the int, low byte first: 300 becomes 0x2C,
         /// 0x01. Min is written only for BETWEEN, so other operators leave the stored min
         /// unchanged.
         /// </summary>
         private void WriteFormItem()
         {
             zacFile.form[idxForm].item[idxFormItem].CompareOperators = (byte)cbxOperators.SelectedIndex;
-            byte[] Max = BitConverter.GetBytes(int.Parse(txtMaxVale.Text));
-            zacFile.form[idxForm].item[idxFormItem].CompareMax[0] = Max[0];
-            zacFile.form[idxForm].item[idxFormItem].CompareMax[1] = Max[1];
-
-            if (cbxOperators.SelectedIndex == (cbxOperators.Items.Count - 1))
+            int maxValue;
+            if (int.TryParse(txtMaxVale.Text, out maxValue))
             {
-                byte[] Min = BitConverter.GetBytes(int.Parse(txtMixValue.Text));
+                byte[] Max = BitConverter.GetBytes(maxValue);
+                zacFile.form[idxForm].item[idxFormItem].CompareMax[0] = Max[0];
+                zacFile.form[idxForm].item[idxFormItem].CompareMax[1] = Max[1];
+            }
+
+            int minValue;
+            if ((cbxOperators.SelectedIndex == (cbxOperators.Items.Count - 1)) && int.TryParse(txtMixValue.Text, out minValue))
+            {
+                byte[] Min = BitConverter.GetBytes(minValue);
                 zacFile.form[idxForm].item[idxFormItem].CompareMin[0] = Min[0];
                 zacFile.form[idxForm].item[idxFormItem].CompareMin[1] = Min[1];
             }
