@@ -559,7 +559,7 @@ namespace RenraTro
 
             if (frmMain.proj_alias == ZAC.PROJ_NAME.PRIRIRO && language == "Português")
             {
-                string[] savemode = new string[] { "Anexar", "Sobrescrever" };
+                string[] savemode = new string[] { "Sobrescrever", "Anexar" };
                 for (i = 0; i < savemode.Length; i++)
                 {
                     cbxFile_SaveMode.Items[i] = savemode[i];
@@ -577,12 +577,15 @@ namespace RenraTro
         
         private void frmDataTransfer_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            // The flag makes the worker's loops stop at their next check, and the port is then
-            // closed under it.
+            // The flag makes the worker's loops stop at their next check, and the form waits for
+            // the worker to end before it closes.
             exitDownload = true;
             if (bgwRemote.IsBusy)
             {
                 bgwRemote.CancelAsync();
+                closePending = true;
+                e.Cancel = true;
+                return;
             }
             PortClose();
         }
@@ -1260,6 +1263,7 @@ namespace RenraTro
         #endregion
 
         private bool exitDownload = false;
+        private bool closePending = false;
         private int useCradleIR;
         private void btnCancel_Click(object sender, System.EventArgs e)
         {
@@ -1582,6 +1586,11 @@ namespace RenraTro
             }
             this.ControlStatus(true);
             ReleaseFocus();
+            if (closePending == true)
+            {
+                closePending = false;
+                Close();
+            }
         }
 
         private void btnChangeText()
