@@ -88,10 +88,11 @@ namespace RenraTro {
                 {
                     for (int j = 0; j < zacFile.form[i].item.Length; j++)
                     {
-                        // Only the low three bits (variable % 8) are compared to the field count.
+                        // The field number within its group of eight ((variable - 1) % 8 + 1) is
+                        // compared to the field count.
                         // Example: variable 17 gives 1, so it is kept whenever the table has at
                         // least one field.
-                        nVar = zacFile.form[i].item[j].variable % 8;
+                        nVar = (zacFile.form[i].item[j].variable == 0) ? 0 : (zacFile.form[i].item[j].variable - 1) % 8 + 1;
                         if (nVar > zacFile.lookup[zacFile.form[i].lookup - 1].number_of_field)
                         {
                             zacFile.form[i].item[j].variable = (byte)0;
@@ -740,7 +741,7 @@ namespace RenraTro {
             string[] Variables = new string[] { "Nil", "get v1", "get v2", "get v3", "get v4", "get v5", "get v6", "get v7", "get v8", "set v1", "set v2", "set v3", "set v4", "set v5", "set v6", "set v7", "set v8", "get&set v1", "get&set v2", "get&set v3", "get&set v4", "get&set v5", "get&set v6", "get&set v7", "get&set v8" };
             // When a lookup is linked, the variable column uses Field labels instead of get/set
             // labels. In both lists index 1..8, 9..16 and 17..24 are three groups of eight, so
-            // variable % 8 in CheckFormSettings picks out the field number.
+            // (variable - 1) % 8 + 1 in CheckFormSettings picks out the field number.
             string[] vf = new string[] { "Nil", "Field1", "Field2", "Field3", "Field4", "Field5", "Field6", "Field7", "Field8", "-Field1", "-Field2", "-Field3", "-Field4", "-Field5", "-Field6", "-Field7", "-Field8", "+Field1", "+Field2", "+Field3", "+Field4", "+Field5", "+Field6", "+Field7", "+Field8" };
             byte n = 0;
 
