@@ -363,6 +363,9 @@ namespace RenraTro
                                 lvi.SubItems[1].Text = "Accumulator";
                             }
                             break;
+                        case 15: /* MSQI item */
+                            lvi.SubItems[1].Text = "";
+                            break;
                         default:
                             // Any other out-of-table code is rewritten to Text (1) in the stored
                             // data, not only in the display.
