@@ -341,7 +341,8 @@ namespace RenraTro
                                             break;
 
                                         case "Form":
-                                            lvwMenu.Items[i].SubItems[2].Text = lvwMenu.Items[i].SubItems[2].Text.Replace("Form", "Formulário");
+                                            if (!lvwMenu.Items[i].SubItems[2].Text.StartsWith("Formulário"))
+                                                lvwMenu.Items[i].SubItems[2].Text = lvwMenu.Items[i].SubItems[2].Text.Replace("Form", "Formulário");
                                             break;
                                     }
                                 }
