@@ -313,9 +313,9 @@ namespace RenraTro
             ordered = new byte[count];
             for (int i = 0; i < count; i++)
             {
-                // Reading trimmed from its end undoes the encoder's reversal. Brackets are
+                // Reading trimmed from its end undoes the encoder's reversal of Hebrew text. Brackets are
                 // mirrored until the first Hebrew letter is met, as in the encoder.
-                byte ch = trimmed[count - i - 1];
+                byte ch = isHebrew ? trimmed[count - i - 1] : trimmed[i];
 
                 if (!hebrewFound)
                     hebrewFound = ISO_8859_8(ch, 0);
