@@ -864,7 +864,7 @@ namespace RenraTro
             cbxInit_EntryOptions.SelectedIndex = 1;
 
             // The list offers 1–99. Typed text is parsed as a byte, so values outside 0–255 or
-            // non-numbers throw.
+            // non-numbers are not stored by the timeout option.
             for (int i = 1; i <= 99; i++)
                 cbxInit_StayLCD.Items.Add(i.ToString());
             cbxInit_StayLCD.Text = "6";
@@ -922,7 +922,7 @@ namespace RenraTro
 
             byte temp = 0;
             // Choosing "press" stores 0. Choosing the timeout stores the number currently shown.
-            if (rdoInit_StayLCD.Checked) temp = byte.Parse(cbxInit_StayLCD.Text);
+            if (rdoInit_StayLCD.Checked && !byte.TryParse(cbxInit_StayLCD.Text, out temp)) return;
             zacFile.initial.Stay_LCD_ms = temp;
 
             ZAC_Chenged(false);
