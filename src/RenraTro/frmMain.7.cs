@@ -442,6 +442,12 @@ namespace RenraTro
             cbxLC11_Min.SelectedIndex = 6;
             cbxLC11_Max.SelectedIndex = 32;
 
+            chkLMartix25_Enable.Checked = false;
+            chkLMartix25_1.Checked = false;
+            chkLMartix25_2.Checked = false;
+            cbxLMartix25_Min.SelectedIndex = 6;
+            cbxLMartix25_Max.SelectedIndex = 32;
+
 
             chkLTelepen_Enable.Checked = false;
             cbxTelepen_Mode.SelectedIndex = 0;
