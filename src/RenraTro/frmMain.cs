@@ -727,10 +727,11 @@ namespace RenraTro
 
             SelectedTreeNode(tvwMain, ref nodeMain);
 
-            // A non-numeric tag returns here while Setting is still true, so every later
-            // AfterSelect is ignored until something resets Setting.
+            // A non-numeric tag returns here after Setting is reset, so later selections are
+            // still handled.
             if (IsNumeric(e.Node.Tag.ToString()) == false)
             {
+                Setting = false;
                 return;
             }
 
