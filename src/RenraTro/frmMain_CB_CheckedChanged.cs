@@ -237,10 +237,11 @@ namespace RenraTro
                         Setting = true;
                         chkC39_3.Enabled = zacFile.ccd.code39.CheckDigitVerification;
                         // Turning off verification also forces "send check digit" off in both the
-                        // settings and the checkbox. The symbology TCD byte is not touched here.
+                        // settings and the checkbox, and clears the symbology TCD byte.
                         if (!zacFile.ccd.code39.CheckDigitVerification)
                         {
                             zacFile.ccd.code39.SendCheckDigit = false;
+                            zacFile.symbology.Code39.TCD = 0;
                             chkC39_3.Checked = false;
                         }
                         Setting = false;
@@ -410,6 +411,7 @@ namespace RenraTro
                     if (!zacFile.ccd.interleave25.CheckDigitVerification)
                     {
                         zacFile.ccd.interleave25.SendCheckDigit = false;
+                        zacFile.symbology.Inter25.TCD = 0;
                         chkLITF25_1.Checked = false;
                     }
                     Setting = false;
