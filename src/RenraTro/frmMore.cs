@@ -186,8 +186,8 @@ namespace RenraTro
 			txtForm_Leading.Text = ArrayToPrompting(zacFile.form[idxForm].item[idxFormItem].check_leading_code, 0, 6);
 			
 			// Check Diget Verification
-			chkForm_CDV.Checked = (zacFile.form[idxForm].item[idxFormItem].cdv == 1);
-			cbxForm_CDV.SelectedIndex = zacFile.form[idxForm].item[idxFormItem].cdv;
+			chkForm_CDV.Checked = (zacFile.form[idxForm].item[idxFormItem].cdv != 0);
+			cbxForm_CDV.SelectedIndex = (zacFile.form[idxForm].item[idxFormItem].cdv == 0) ? 0 : zacFile.form[idxForm].item[idxFormItem].cdv - 1;
 			
 			// Auto ENTER
 			cbxForm_Enter.SelectedIndex = zacFile.form[idxForm].item[idxFormItem].auto_enter;
