@@ -1405,7 +1405,7 @@ namespace RenraTro
 
             Change_Bit(ref rawdata, 12, 3, zacFile.symbology.Inter25.Enable);
             Change_Bit(ref rawdata, 17, 1, zacFile.symbology.Inter25.VCD);
-            Change_Bit(ref rawdata, 17, 3, zacFile.symbology.Inter25.TCD);
+            Change_Bit(ref rawdata, 17, 0, zacFile.symbology.Inter25.TCD);
             // Shifted into bits 2 and up of rawdata[18]; Ind25.STSP above ORs into the low bits of
             // the same byte.
             zacFile.symbology.Inter25.STSP = (byte)(zacFile.symbology.Inter25.STSP << 2); rawdata[18] |= zacFile.symbology.Inter25.STSP;
