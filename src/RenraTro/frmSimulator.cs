@@ -1934,8 +1934,8 @@ namespace RenraTro
                 }
             }
 
-            // The min check also runs when the field is empty.
-            if (ret_value == 0 && dataInfo[index].text.Length < dataInfo[index].min)
+            // The min check runs only when text is empty, which is how Enter asks for it.
+            if (ret_value == 0 && text == "" && dataInfo[index].text.Length < dataInfo[index].min)
                 ret_value = -1;
 
             if (ret_value == 1)
@@ -1990,6 +1990,7 @@ namespace RenraTro
             byte type = form.item[index].data_type;
             string prompt = "";
             char c = ' ';
+            char pending = ' ';
             int charmode = index;
             string str = "";
             int posX = 0;
@@ -2045,7 +2046,8 @@ namespace RenraTro
 
             while (true)
             {
-                c = WaitKey();
+                c = (pending != ' ') ? pending : WaitKey();
+                pending = ' ';
                 switch (c)
                 {
                     case '-':
@@ -2128,7 +2130,10 @@ namespace RenraTro
                                             tick = DateTime.Now.Ticks;
                                         }
                                         else if (key != ' ')
+                                        {
+                                            pending = key;
                                             break;
+                                        }
                                         if ((DateTime.Now.Ticks - tick) > 1000 * 10000)
                                             break;
                                         Application.DoEvents();
@@ -2186,8 +2191,8 @@ namespace RenraTro
                         // result and leaves. RunForm turns negatives back into 0.
                         return ((ret_value == 0) ? -1 : ret_value);
                     case 'F':
-                        // 100 marks Enter. It leaves the loop before CheckInput and is turned into
-                        // 0 at the end, which RunForm reads as "go to the next item".
+                        // 100 marks Enter. It leaves the loop once CheckInput accepts the length and
+                        // is turned into 0 at the end, which RunForm reads as "go to the next item".
                         ret_value = 100;
                         break;
                     case 'B':
@@ -2219,13 +2224,13 @@ namespace RenraTro
                         continue;
                 }
 
-                if (exitThread || ret_value != 0)
+                if (exitThread)
                     break;
 
-                // Reached after digits and symbols, and after L, R or backspace that changed
+                // Reached after Enter, digits and symbols, and after L, R or backspace that changed
                 // nothing. A result of 1 means CheckInput removed the last character, so the
                 // cursor goes back too.
-                int result = CheckInput(dataInfo[index].text, type, index, Alpha);
+                int result = CheckInput((ret_value == 100) ? "" : dataInfo[index].text, type, index, Alpha);
                 if (result != 0)
                 {
                     ret_value = 0;
