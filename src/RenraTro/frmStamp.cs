@@ -394,15 +394,16 @@ namespace RenraTro
 			{
 				Stamp_str=new string[]{"Ano.Mês.Dia","Mês.Dia.Ano","Dia.Mês.Ano"};
 				Year_str=new string[]{"4 Digitos [AAAA]","2 Digitos [AA]"};
-				gbxForm_Date.Text = "Formato Data:YYYY/MM/DD";
-				gbxForm_Time.Text = "Formato Hora:HH:MM:SS";
+				DateFormat();
+				TimeFormat();
+				gbxForm_Time.Text = gbxForm_Time.Text.Replace("Time Format:","Formato Hora:");
 			}
 			else
 			{
 				Stamp_str=new string[]{"Year.Month.Day","Month.Day.Year","Day.Month.Year"};
 				Year_str=new string[]{"4 Digits [YYYY]","2 Digits [YY]"};
-				gbxForm_Date.Text = "Date Format:YYYY/MM/DD";
-				gbxForm_Time.Text = "Time Format:HH:MM:SS";
+				DateFormat();
+				TimeFormat();
 			}
 
 			// List entries are replaced by position. The arrays must not be longer than the
