@@ -389,6 +389,7 @@ namespace RenraTro
             // The read decides between INSERT and UPDATE, so a missing row is created and an
             // existing one is replaced.
             _found = dbReader.Read();
+            dbReader.Close();
             cmd = null;
 
             // Write.
@@ -549,7 +550,14 @@ namespace RenraTro
         }
         public void ReadPort(ref byte[] RecvBty, int recTimeOut, int Count)
         {
-            label2.Text = "";
+            if (label2.InvokeRequired == true)
+            {
+                label2.BeginInvoke((MethodInvoker)delegate { label2.Text = ""; });
+            }
+            else
+            {
+                label2.Text = "";
+            }
             // If the port is closed, RecvBty is left as it was, so the caller still sees the
             // previous reply.
             if (hComm.IsOpen == false)
@@ -658,6 +666,8 @@ namespace RenraTro
                     {                        
                         RecvData.Add((byte)hComm.ReadByte());                        
                     }
+                    sw.Reset();
+                    sw.Start();
                 }
             }
             sw.Stop();
