@@ -672,12 +672,12 @@ namespace RenraTro
             }
             else
             {
-                // UPC-A has no bit of its own in the image, so it takes its enable and check-digit
-                // settings from EAN-13. Leading zero is always on.
+                // UPC-A has no enable bit of its own in the image, so it takes its enable setting
+                // from EAN-13. Its check-digit setting comes from the UPC-A check-digit bit. Leading zero is always on.
                 zacFile.ccd.upc.UPCA_Enable = (zacFile.symbology.Ean13a.Enable == 1) ? true : false;
                 zacFile.ccd.upc.UPCE_Enable = (zacFile.symbology.Upce.Enable == 1) ? true : false;
                 zacFile.ccd.upc.UPCA_LeadingZero = true;
-                zacFile.ccd.upc.UPCA_SendCheckDigit = (zacFile.symbology.Ean13a.TCD == 1) ? true : false;
+                zacFile.ccd.upc.UPCA_SendCheckDigit = (zacFile.symbology.Ean13a.UPCA_TCD == 1) ? true : false;
                 zacFile.ccd.upc.UPCE_LeadingZero = true;
                 zacFile.ccd.upc.UPCE_SendCheckDigit = (zacFile.symbology.Upce.TCD == 1) ? true : false;
             }
@@ -692,10 +692,10 @@ namespace RenraTro
             }
             else
             {
-                // UPCA2E13_Enable is taken from the UPC-E convert-to-UPC-A bit. The ISBN/ISSN
+                // UPCA2E13_Enable is taken from the UPC-A-to-EAN-13 convert bit. The ISBN/ISSN
                 // conversion follows only the ISSN bit.
-                zacFile.ccd.ue.UPCE2A_Enable = false;
-                zacFile.ccd.ue.UPCA2E13_Enable = (zacFile.symbology.Upce.Convert_UPCA == 1) ? true : false;
+                zacFile.ccd.ue.UPCE2A_Enable = (zacFile.symbology.Upce.Convert_UPCA == 1) ? true : false;
+                zacFile.ccd.ue.UPCA2E13_Enable = (zacFile.symbology.Ean13a.Convert_UPCA_E13 == 1) ? true : false;
                 zacFile.ccd.ue.ISBN_ISSNConversion = (zacFile.symbology.Ean13a.ISSN == 1) ? true : false;
                 zacFile.ccd.ue.AddOn2 = false;
                 zacFile.ccd.ue.AddOn5 = false;
