@@ -723,13 +723,13 @@ namespace RenraTro
             }
             else
             {
-                // UPC-A enable and check-digit settings follow the EAN-13 flags, because the
-                // decoded settings have no separate UPC-A flag.
+                // UPC-A enable follows the EAN-13 flag, because the decoded settings have no
+                // separate UPC-A enable flag; its check digit has its own bit.
                 zacFile.ccd.upc.UPCA_Enable = (zacFile.symbology.Ean13a.Enable == 1) ? true : false;
                 zacFile.ccd.upc.UPCE_Enable = (zacFile.symbology.Upce.Enable == 1) ? true : false;
                 // The leading-zero options are always true, whether or not the import is initial.
                 zacFile.ccd.upc.UPCA_LeadingZero = true;
-                zacFile.ccd.upc.UPCA_SendCheckDigit = (zacFile.symbology.Ean13a.TCD == 1) ? true : false;
+                zacFile.ccd.upc.UPCA_SendCheckDigit = (zacFile.symbology.Ean13a.UPCA_TCD == 1) ? true : false;
                 zacFile.ccd.upc.UPCE_LeadingZero = true;
                 zacFile.ccd.upc.UPCE_SendCheckDigit = (zacFile.symbology.Upce.TCD == 1) ? true : false;
             }
@@ -745,8 +745,8 @@ namespace RenraTro
             }
             else
             {
-                zacFile.ccd.ue.UPCE2A_Enable = false;
-                zacFile.ccd.ue.UPCA2E13_Enable = (zacFile.symbology.Upce.Convert_UPCA == 1) ? true : false;
+                zacFile.ccd.ue.UPCE2A_Enable = (zacFile.symbology.Upce.Convert_UPCA == 1) ? true : false;
+                zacFile.ccd.ue.UPCA2E13_Enable = (zacFile.symbology.Ean13a.Convert_UPCA_E13 == 1) ? true : false;
                 // ISBN/ISSN conversion follows the ISSN bit only. The ISBN bit is not used here.
                 zacFile.ccd.ue.ISBN_ISSNConversion = (zacFile.symbology.Ean13a.ISSN == 1) ? true : false;
                 zacFile.ccd.ue.AddOn2 = false;
