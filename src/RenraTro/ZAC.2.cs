@@ -793,13 +793,13 @@ namespace RenraTro
                 zacFile.ccd.upc.UPCE_SendCheckDigit = true;
             }
             else {
-                // UPC-A enable and its check-digit sending follow the EAN-13 flags because the
-                // image has no separate UPC-A enable here. Leading zeros are always set on in both
-                // modes.
+                // UPC-A enable follows the EAN-13 flag because the image has no separate UPC-A
+                // enable here; its check-digit sending comes from the UPC-A bit. Leading zeros are
+                // always set on in both modes.
                 zacFile.ccd.upc.UPCA_Enable = (zacFile.symbology.Ean13a.Enable == 1);
                 zacFile.ccd.upc.UPCE_Enable = (zacFile.symbology.Upce.Enable == 1);
                 zacFile.ccd.upc.UPCA_LeadingZero=true;
-                zacFile.ccd.upc.UPCA_SendCheckDigit = (zacFile.symbology.Ean13a.TCD == 1);
+                zacFile.ccd.upc.UPCA_SendCheckDigit = (zacFile.symbology.Ean13a.UPCA_TCD == 1);
                 zacFile.ccd.upc.UPCE_LeadingZero = true;
                 zacFile.ccd.upc.UPCE_SendCheckDigit = (zacFile.symbology.Upce.TCD == 1);
             }
@@ -813,10 +813,10 @@ namespace RenraTro
                 zacFile.ccd.ue.AddOn2 = false;
                 zacFile.ccd.ue.AddOn5 = false;
             } else {
-                zacFile.ccd.ue.UPCE2A_Enable = false;
-                // UPCA2E13_Enable is set from Upce.Convert_UPCA, and ISBN/ISSN conversion follows
-                // only the ISSN flag. Add-ons are always off in both modes.
-                zacFile.ccd.ue.UPCA2E13_Enable = (zacFile.symbology.Upce.Convert_UPCA==1);
+                zacFile.ccd.ue.UPCE2A_Enable = (zacFile.symbology.Upce.Convert_UPCA==1);
+                // UPCA2E13_Enable is set from Ean13a.Convert_UPCA_E13, and ISBN/ISSN conversion
+                // follows only the ISSN flag. Add-ons are always off in both modes.
+                zacFile.ccd.ue.UPCA2E13_Enable = (zacFile.symbology.Ean13a.Convert_UPCA_E13==1);
                 zacFile.ccd.ue.ISBN_ISSNConversion = (zacFile.symbology.Ean13a.ISSN == 1);
                 zacFile.ccd.ue.AddOn2 = false;
                 zacFile.ccd.ue.AddOn5 = false;

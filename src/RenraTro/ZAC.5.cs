@@ -712,12 +712,12 @@ namespace RenraTro
             }
             else
             {
-                // UPC-A enable and check digit follow the EAN-13 flags, because the image stores
-                // UPC-A under the same entry. Leading zero is true on both paths.
+                // UPC-A enable follows the EAN-13 flag, because the image stores UPC-A under the
+                // same entry; its check digit has its own bit. Leading zero is true on both paths.
                 zacFile.ccd.upc.UPCA_Enable = (zacFile.symbology.Ean13a.Enable == 1);
                 zacFile.ccd.upc.UPCE_Enable = (zacFile.symbology.Upce.Enable == 1);
                 zacFile.ccd.upc.UPCA_LeadingZero = true;
-                zacFile.ccd.upc.UPCA_SendCheckDigit = (zacFile.symbology.Ean13a.TCD == 1);
+                zacFile.ccd.upc.UPCA_SendCheckDigit = (zacFile.symbology.Ean13a.UPCA_TCD == 1);
                 zacFile.ccd.upc.UPCE_LeadingZero = true;
                 zacFile.ccd.upc.UPCE_SendCheckDigit = (zacFile.symbology.Upce.TCD == 1);
             }
@@ -731,8 +731,8 @@ namespace RenraTro
             }
             else
             {
-                zacFile.ccd.ue.UPCE2A_Enable = false;
-                zacFile.ccd.ue.UPCA2E13_Enable = (zacFile.symbology.Upce.Convert_UPCA == 1);
+                zacFile.ccd.ue.UPCE2A_Enable = (zacFile.symbology.Upce.Convert_UPCA == 1);
+                zacFile.ccd.ue.UPCA2E13_Enable = (zacFile.symbology.Ean13a.Convert_UPCA_E13 == 1);
                 zacFile.ccd.ue.ISBN_ISSNConversion = (zacFile.symbology.Ean13a.ISSN == 1);
                 zacFile.ccd.ue.AddOn2 = false;
                 zacFile.ccd.ue.AddOn5 = false;

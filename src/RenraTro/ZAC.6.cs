@@ -778,12 +778,12 @@ namespace RenraTro
 			}
 			else
 			{
-				// The engine has no separate UPC-A flag in the image, so UPC-A follows the EAN-13
-				// enable and check-digit bits.
+				// The engine has no separate UPC-A enable flag in the image, so UPC-A follows the
+				// EAN-13 enable bit; its check digit has its own bit.
 				zacFile.ccd.upc.UPCA_Enable = (zacFile.symbology.Ean13a.Enable == 1);
 				zacFile.ccd.upc.UPCE_Enable = (zacFile.symbology.Upce.Enable == 1);
 				zacFile.ccd.upc.UPCA_LeadingZero = true;
-				zacFile.ccd.upc.UPCA_SendCheckDigit = (zacFile.symbology.Ean13a.TCD == 1);
+				zacFile.ccd.upc.UPCA_SendCheckDigit = (zacFile.symbology.Ean13a.UPCA_TCD == 1);
 				zacFile.ccd.upc.UPCE_LeadingZero = true;
 				zacFile.ccd.upc.UPCE_SendCheckDigit = (zacFile.symbology.Upce.TCD == 1);
 			}
@@ -797,8 +797,8 @@ namespace RenraTro
 			}
 			else
 			{
-				zacFile.ccd.ue.UPCE2A_Enable = false;
-				zacFile.ccd.ue.UPCA2E13_Enable = (zacFile.symbology.Upce.Convert_UPCA == 1);
+				zacFile.ccd.ue.UPCE2A_Enable = (zacFile.symbology.Upce.Convert_UPCA == 1);
+				zacFile.ccd.ue.UPCA2E13_Enable = (zacFile.symbology.Ean13a.Convert_UPCA_E13 == 1);
 				// ISBN/ISSN conversion follows only the ISSN bit. The ISBN bit read earlier is not
 				// used here.
 				zacFile.ccd.ue.ISBN_ISSNConversion = (zacFile.symbology.Ean13a.ISSN == 1);
