@@ -409,6 +409,7 @@ namespace RenraTro
             // There is one row per name: an existing row is updated, otherwise a new row is
             // inserted.
             exists = dbReader.Read();
+            dbReader.Close();
             cmd = null;
             cmd = new OleDbCommand();
             cmd.Connection = cnn;

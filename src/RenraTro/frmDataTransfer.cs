@@ -856,6 +856,7 @@ namespace RenraTro
             // Whether the row already exists decides between INSERT and UPDATE below, so the table
             // keeps at most one row for this key.
             blnFind = dbReader.Read();
+            dbReader.Close();
 
             dbCmd = null;
             dbCmd = new OleDbCommand();

@@ -35,6 +35,7 @@ namespace RenraTro
             // Read() returns true only when a matching row exists, and this decides between UPDATE
             // and INSERT.
             exists = dbReader.Read();
+            dbReader.Close();
             command = null;
 
             command = new System.Data.OleDb.OleDbCommand();

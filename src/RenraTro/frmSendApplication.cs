@@ -343,6 +343,7 @@ namespace RenraTro
             {
                 add = true;
             }
+            dbReader.Close();
             dbCommand = null;
             dbCommand = new OleDbCommand();
             dbCommand.Connection = cnn;

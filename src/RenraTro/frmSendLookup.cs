@@ -307,6 +307,7 @@ namespace RenraTro
             cmd.CommandText = "SELECT * FROM SETTINGS WHERE Name = 'Send Lookup';";
             dbReader = cmd.ExecuteReader();
             bl = dbReader.Read();
+            dbReader.Close();
             cmd = null;
 
             cmd = new System.Data.OleDb.OleDbCommand();
