@@ -63,6 +63,7 @@ namespace RenraTro
         #endregion
 
         private bool exitDownload = false;
+        private bool closePending = false;
         /// <summary>
         /// At 1, DoWork probes a cradle over the rate table before the handshake.
         /// </summary>
@@ -113,8 +114,9 @@ namespace RenraTro
         /// </summary>
         private void frmSendApplication_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // The form waits for the worker to end before it closes and closes the port.
             exitDownload = true;
-            if (bgwRemote.IsBusy) { bgwRemote.CancelAsync(); }
+            if (bgwRemote.IsBusy) { bgwRemote.CancelAsync(); closePending = true; e.Cancel = true; return; }
             PortClose();
         }
 
@@ -2414,6 +2416,7 @@ namespace RenraTro
         {
             ControlStatus(true);
             ReleaseFocus();
+            if (closePending) { closePending = false; Close(); }
         }
         #endregion
 

@@ -61,12 +61,15 @@ namespace RenraTro
 
         private void frmSendLookup_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Setting this flag makes the worker's send loops stop at their next check before the
-            // port is closed.
+            // Setting this flag makes the worker's send loops stop at their next check, and the
+            // form waits for the worker to end before it closes.
             exitDownload = true;
             if (bgwRemote.IsBusy)
             {
                 bgwRemote.CancelAsync();
+                closePending = true;
+                e.Cancel = true;
+                return;
             }
             PortClose();
         }
@@ -118,6 +121,7 @@ namespace RenraTro
         private System.Data.OleDb.OleDbDataReader dbReader;
         private bool IsOpen;
         private bool exitDownload;
+        private bool closePending = false;
         private int useCradleIR;
 
         private void dbinit(string fn)
@@ -915,7 +919,11 @@ namespace RenraTro
             // hidden or disabled at start.
             ControlStatus(true);
             ReleaseFocus();
-         
+            if (closePending == true)
+            {
+                closePending = false;
+                Close();
+            }
         }
 
     }
