@@ -84,6 +84,11 @@ namespace RenraTro.Tests
                 Ui.Select(main, "301");
                 Ui.Select(main, "300");
                 Assert.Equal("שלום", Ui.Find<TextBox>(main, "txtMenu_Caption").Text.Trim());
+                // Latin text keeps its order and its brackets.
+                Ui.Find<TextBox>(main, "txtMenu_Caption").Text = "a(b)";
+                Ui.Select(main, "301");
+                Ui.Select(main, "300");
+                Assert.Equal("a(b)", Ui.Find<TextBox>(main, "txtMenu_Caption").Text.Trim());
                 Assert.Equal("The project has changed. Save it first?", frmMain.Message[25]);
                 Ui.Modal(() => newMenu.DropDownItems["tsmLng_ANSI"].PerformClick(), Ui.Press("No"));
                 });
@@ -433,6 +438,32 @@ namespace RenraTro.Tests
                     dialog.Close();
                 });
                 Assert.Equal(1, frmMain.zacFile.form[1].item[0].Compare);
+                Assert.Equal(new byte[] { 0x2C, 0x01 }, frmMain.zacFile.form[1].item[0].CompareMax.Take(2).ToArray());
+
+                // A stored check-digit method opens ticked and selected; BETWEEN with the max box
+                // cleared keeps the stored max.
+                frmMain.zacFile.form[1].item[0].CompareMin[0] = 10;
+                frmMain.zacFile.form[1].item[0].cdv = 2;
+                string shown = "";
+                Ui.Modal(() => more[0].PerformClick(), dialog =>
+                {
+                    shown = Ui.Field<CheckBox>(dialog, "chkForm_CDV").Checked + " " + Ui.Field<ComboBox>(dialog, "cbxForm_CDV").SelectedIndex;
+                    Ui.Modal(() => Ui.Find<Button>(dialog, "btnComparisonOS").PerformClick(), compare =>
+                    {
+                        try
+                        {
+                            Ui.Find<TextBox>(compare, "txtMaxVale").Text = "";
+                            Ui.Find<ComboBox>(compare, "cbxOperators").SelectedIndex = (int)frmCompare.Operators.BETWEEN;
+                            shown += " " + Ui.Find<TextBox>(compare, "txtMixValue").Text;
+                            Ui.Find<Button>(compare, "btnComparisonCancel").PerformClick();
+                        }
+                        finally { compare.Close(); }
+                    });
+                    dialog.Close();
+                });
+                Assert.Equal("True 1 10", shown);
+                Assert.Equal(2, frmMain.zacFile.form[1].item[0].cdv);
+                Assert.Equal((byte)frmCompare.Operators.BETWEEN, frmMain.zacFile.form[1].item[0].CompareOperators);
                 Assert.Equal(new byte[] { 0x2C, 0x01 }, frmMain.zacFile.form[1].item[0].CompareMax.Take(2).ToArray());
 
                 // Lookup items open the lookup dialog, Date items the show-time dialog.

@@ -88,6 +88,11 @@ namespace RenraTro.Tests
                     System.Text.Encoding.ASCII.GetBytes("STOCK").CopyTo(frmMain.zacFile.menu[1].caption, 0);
                     frmMain.zacFile.startup.start_form = 1;
                     frmMain.zacFile.initial.Key_Click = 4;
+                    frmMain.zacFile.symbology.Italian.TCD = 1;
+                    frmMain.zacFile.symbology.Inter25.TCD = 0;
+                    frmMain.zacFile.symbology.Matrix25.VCD = 1;
+                    frmMain.zacFile.symbology.Matrix25.TCD = 0;
+                    byte codabar = frmMain.zacFile.symbology.Codabar.Enable = (byte)(1 - frmMain.zacFile.symbology.Codabar.Enable);
                     using (frmSendApplication send = new frmSendApplication(frmMain.zacFile))
                     {
                         send.Show();
@@ -115,6 +120,8 @@ namespace RenraTro.Tests
                     Assert.Equal("STOCK", Ui.Text(received.menu[1].caption).TrimEnd());
                     Assert.Equal(1, received.startup.start_form);
                     Assert.Equal(4, received.initial.Key_Click);
+                    Assert.Equal(new byte[] { 1, 0, 1, 0, codabar }, new[] { received.symbology.Italian.TCD, received.symbology.Inter25.TCD,
+                        received.symbology.Matrix25.VCD, received.symbology.Matrix25.TCD, received.symbology.Codabar.Enable });
                     Assert.Equal(frmMain.zacFile.startup.prompt[30].data.Select(Ui.Text), received.startup.prompt[30].data.Select(Ui.Text));
                 });
             }
