@@ -365,7 +365,7 @@ namespace RenraTro
             this.imlMain.Images.SetKeyName(21, "setting_3.ico");
             this.imlMain.Images.SetKeyName(22, "Untitled - 3.ico");
             this.imlMain.Images.SetKeyName(23, "document_start_presentation.ico");
-            this.imlMain.Images.SetKeyName(24, "configuration_CELLtings.ico");
+            this.imlMain.Images.SetKeyName(24, "configuration_settings.ico");
             this.imlMain.Images.SetKeyName(25, "menu_editor.ico");
             this.imlMain.Images.SetKeyName(26, "ui_menu.ico");
             this.imlMain.Images.SetKeyName(27, "layout_add.png");

@@ -148,7 +148,7 @@ namespace RenraTro
         private System.Windows.Forms.Panel panReader_QR_Enable;
         private System.Windows.Forms.Panel panReader_UE;
         private System.Windows.Forms.Panel panReader_UPC;
-        private System.Windows.Forms.Panel panSecurity_CELLting;
+        private System.Windows.Forms.Panel panSecurity_Setting;
         private System.Windows.Forms.Panel panSecurity_Check;
         private System.Windows.Forms.Panel panSettings;
         private System.Windows.Forms.Panel panStartup;
@@ -344,8 +344,8 @@ namespace RenraTro
         private System.Windows.Forms.CheckBox chkSecurity_Backlight;
         private System.Windows.Forms.CheckBox chkSecurity_BarcodeGoodRead;
         private System.Windows.Forms.CheckBox chkSecurity_Baudrate;
-        private System.Windows.Forms.CheckBox chkSecurity_CELLDateTime;
-        private System.Windows.Forms.CheckBox chkSecurity_CELLtings;
+        private System.Windows.Forms.CheckBox chkSecurity_SetDateTime;
+        private System.Windows.Forms.CheckBox chkSecurity_Settings;
         private System.Windows.Forms.CheckBox chkSecurity_DataDeletion;
         private System.Windows.Forms.CheckBox chkSecurity_DeleteData;
         private System.Windows.Forms.CheckBox chkSecurity_DownloadPort;
@@ -358,7 +358,7 @@ namespace RenraTro
         private System.Windows.Forms.CheckBox chkSecurity_Security;
         private System.Windows.Forms.CheckBox chkSecurity_UploadPort;
         private System.Windows.Forms.CheckBox chkSecurity_WarningBeep;
-        private System.Windows.Forms.CheckBox chkSecurity_Wlan_CELLting;
+        private System.Windows.Forms.CheckBox chkSecurity_Wlan_Setting;
         private System.Windows.Forms.CheckBox chkUE_1;
         private System.Windows.Forms.CheckBox chkUE_2;
         private System.Windows.Forms.CheckBox chkUE_3;
@@ -789,14 +789,14 @@ namespace RenraTro
             this.lblSecurity_Password = new System.Windows.Forms.Label();
             this.txtSecurity_Password = new System.Windows.Forms.TextBox();
             this.panSecurity_Check = new System.Windows.Forms.Panel();
-            this.chkSecurity_CELLtings = new System.Windows.Forms.CheckBox();
+            this.chkSecurity_Settings = new System.Windows.Forms.CheckBox();
             this.chkSecurity_EditData = new System.Windows.Forms.CheckBox();
             this.chkSecurity_DeleteData = new System.Windows.Forms.CheckBox();
-            this.chkSecurity_CELLDateTime = new System.Windows.Forms.CheckBox();
+            this.chkSecurity_SetDateTime = new System.Windows.Forms.CheckBox();
             this.chkSecurity_LoadApplication = new System.Windows.Forms.CheckBox();
             this.chkSecurity_LoadLookup = new System.Windows.Forms.CheckBox();
             this.chkSecurity_Backlight = new System.Windows.Forms.CheckBox();
-            this.panSecurity_CELLting = new System.Windows.Forms.Panel();
+            this.panSecurity_Setting = new System.Windows.Forms.Panel();
             this.chkSecurity_KeyClick = new System.Windows.Forms.CheckBox();
             this.chkSecurity_BarcodeGoodRead = new System.Windows.Forms.CheckBox();
             this.chkSecurity_MobileLink = new System.Windows.Forms.CheckBox();
@@ -806,7 +806,7 @@ namespace RenraTro
             this.chkSecurity_DataDeletion = new System.Windows.Forms.CheckBox();
             this.chkSecurity_EntryOption = new System.Windows.Forms.CheckBox();
             this.chkSecurity_WarningBeep = new System.Windows.Forms.CheckBox();
-            this.chkSecurity_Wlan_CELLting = new System.Windows.Forms.CheckBox();
+            this.chkSecurity_Wlan_Setting = new System.Windows.Forms.CheckBox();
             this.chkSecurity_Security = new System.Windows.Forms.CheckBox();
             this.chkSecurity_AllowUpload = new System.Windows.Forms.CheckBox();
             this.lblSecurity_Password5 = new System.Windows.Forms.Label();
@@ -1313,7 +1313,7 @@ namespace RenraTro
             this.panInit_DataDeletion.SuspendLayout();
             this.panFunction.SuspendLayout();
             this.panSecurity_Check.SuspendLayout();
-            this.panSecurity_CELLting.SuspendLayout();
+            this.panSecurity_Setting.SuspendLayout();
             this.panFileName.SuspendLayout();
             this.tbcSymbology.SuspendLayout();
             this.tabSymbology_1D.SuspendLayout();
@@ -2891,27 +2891,27 @@ namespace RenraTro
             // 
             // panSecurity_Check
             // 
-            this.panSecurity_Check.Controls.Add(this.panSecurity_CELLting);
+            this.panSecurity_Check.Controls.Add(this.panSecurity_Setting);
             this.panSecurity_Check.Controls.Add(this.chkSecurity_Backlight);
             this.panSecurity_Check.Controls.Add(this.chkSecurity_LoadLookup);
             this.panSecurity_Check.Controls.Add(this.chkSecurity_LoadApplication);
-            this.panSecurity_Check.Controls.Add(this.chkSecurity_CELLDateTime);
+            this.panSecurity_Check.Controls.Add(this.chkSecurity_SetDateTime);
             this.panSecurity_Check.Controls.Add(this.chkSecurity_DeleteData);
             this.panSecurity_Check.Controls.Add(this.chkSecurity_EditData);
-            this.panSecurity_Check.Controls.Add(this.chkSecurity_CELLtings);
+            this.panSecurity_Check.Controls.Add(this.chkSecurity_Settings);
             this.panSecurity_Check.Name = "panSecurity_Check";
             this.panSecurity_Check.Size = new System.Drawing.Size(350, 438);
             this.panSecurity_Check.Location = new System.Drawing.Point(370, 10);
             // 
-            // chkSecurity_CELLtings
+            // chkSecurity_Settings
             // 
-            this.chkSecurity_CELLtings.Location = new System.Drawing.Point(0, 0);
-            this.chkSecurity_CELLtings.Name = "chkSecurity_CELLtings";
-            this.chkSecurity_CELLtings.Size = new System.Drawing.Size(340, 20);
-            this.chkSecurity_CELLtings.Tag = "Settings";
-            this.chkSecurity_CELLtings.Text = "Settings";
-            this.chkSecurity_CELLtings.UseVisualStyleBackColor = true;
-            this.chkSecurity_CELLtings.CheckedChanged += new System.EventHandler(this.chkSecurity_CELLtings_CheckedChanged);
+            this.chkSecurity_Settings.Location = new System.Drawing.Point(0, 0);
+            this.chkSecurity_Settings.Name = "chkSecurity_Settings";
+            this.chkSecurity_Settings.Size = new System.Drawing.Size(340, 20);
+            this.chkSecurity_Settings.Tag = "Settings";
+            this.chkSecurity_Settings.Text = "Settings";
+            this.chkSecurity_Settings.UseVisualStyleBackColor = true;
+            this.chkSecurity_Settings.CheckedChanged += new System.EventHandler(this.chkSecurity_Settings_CheckedChanged);
             // 
             // chkSecurity_EditData
             // 
@@ -2933,15 +2933,15 @@ namespace RenraTro
             this.chkSecurity_DeleteData.UseVisualStyleBackColor = true;
             this.chkSecurity_DeleteData.CheckedChanged += new System.EventHandler(this.chkSecurity_DeleteData_CheckedChanged);
             // 
-            // chkSecurity_CELLDateTime
+            // chkSecurity_SetDateTime
             // 
-            this.chkSecurity_CELLDateTime.Location = new System.Drawing.Point(0, 72);
-            this.chkSecurity_CELLDateTime.Name = "chkSecurity_CELLDateTime";
-            this.chkSecurity_CELLDateTime.Size = new System.Drawing.Size(340, 20);
-            this.chkSecurity_CELLDateTime.Tag = "Set date/time";
-            this.chkSecurity_CELLDateTime.Text = "Set date/time";
-            this.chkSecurity_CELLDateTime.UseVisualStyleBackColor = true;
-            this.chkSecurity_CELLDateTime.CheckedChanged += new System.EventHandler(this.chkSecurity_CELLDateTime_CheckedChanged);
+            this.chkSecurity_SetDateTime.Location = new System.Drawing.Point(0, 72);
+            this.chkSecurity_SetDateTime.Name = "chkSecurity_SetDateTime";
+            this.chkSecurity_SetDateTime.Size = new System.Drawing.Size(340, 20);
+            this.chkSecurity_SetDateTime.Tag = "Set date/time";
+            this.chkSecurity_SetDateTime.Text = "Set date/time";
+            this.chkSecurity_SetDateTime.UseVisualStyleBackColor = true;
+            this.chkSecurity_SetDateTime.CheckedChanged += new System.EventHandler(this.chkSecurity_SetDateTime_CheckedChanged);
             // 
             // chkSecurity_LoadApplication
             // 
@@ -2973,22 +2973,22 @@ namespace RenraTro
             this.chkSecurity_Backlight.UseVisualStyleBackColor = true;
             this.chkSecurity_Backlight.CheckedChanged += new System.EventHandler(this.chkSecurity_Backlight_CheckedChanged);
             // 
-            // panSecurity_CELLting
+            // panSecurity_Setting
             // 
-            this.panSecurity_CELLting.Controls.Add(this.chkSecurity_Security);
-            this.panSecurity_CELLting.Controls.Add(this.chkSecurity_Wlan_CELLting);
-            this.panSecurity_CELLting.Controls.Add(this.chkSecurity_WarningBeep);
-            this.panSecurity_CELLting.Controls.Add(this.chkSecurity_EntryOption);
-            this.panSecurity_CELLting.Controls.Add(this.chkSecurity_DataDeletion);
-            this.panSecurity_CELLting.Controls.Add(this.chkSecurity_Baudrate);
-            this.panSecurity_CELLting.Controls.Add(this.chkSecurity_DownloadPort);
-            this.panSecurity_CELLting.Controls.Add(this.chkSecurity_UploadPort);
-            this.panSecurity_CELLting.Controls.Add(this.chkSecurity_MobileLink);
-            this.panSecurity_CELLting.Controls.Add(this.chkSecurity_BarcodeGoodRead);
-            this.panSecurity_CELLting.Controls.Add(this.chkSecurity_KeyClick);
-            this.panSecurity_CELLting.Location = new System.Drawing.Point(0, 168);
-            this.panSecurity_CELLting.Name = "panSecurity_CELLting";
-            this.panSecurity_CELLting.Size = new System.Drawing.Size(340, 264);
+            this.panSecurity_Setting.Controls.Add(this.chkSecurity_Security);
+            this.panSecurity_Setting.Controls.Add(this.chkSecurity_Wlan_Setting);
+            this.panSecurity_Setting.Controls.Add(this.chkSecurity_WarningBeep);
+            this.panSecurity_Setting.Controls.Add(this.chkSecurity_EntryOption);
+            this.panSecurity_Setting.Controls.Add(this.chkSecurity_DataDeletion);
+            this.panSecurity_Setting.Controls.Add(this.chkSecurity_Baudrate);
+            this.panSecurity_Setting.Controls.Add(this.chkSecurity_DownloadPort);
+            this.panSecurity_Setting.Controls.Add(this.chkSecurity_UploadPort);
+            this.panSecurity_Setting.Controls.Add(this.chkSecurity_MobileLink);
+            this.panSecurity_Setting.Controls.Add(this.chkSecurity_BarcodeGoodRead);
+            this.panSecurity_Setting.Controls.Add(this.chkSecurity_KeyClick);
+            this.panSecurity_Setting.Location = new System.Drawing.Point(0, 168);
+            this.panSecurity_Setting.Name = "panSecurity_Setting";
+            this.panSecurity_Setting.Size = new System.Drawing.Size(340, 264);
             // 
             // chkSecurity_KeyClick
             // 
@@ -3080,14 +3080,14 @@ namespace RenraTro
             this.chkSecurity_WarningBeep.UseVisualStyleBackColor = true;
             this.chkSecurity_WarningBeep.CheckedChanged += new System.EventHandler(this.chkSecurity_WarningBeep_CheckedChanged);
             // 
-            // chkSecurity_Wlan_CELLting
+            // chkSecurity_Wlan_Setting
             // 
-            this.chkSecurity_Wlan_CELLting.Location = new System.Drawing.Point(0, 216);
-            this.chkSecurity_Wlan_CELLting.Name = "chkSecurity_Wlan_CELLting";
-            this.chkSecurity_Wlan_CELLting.Size = new System.Drawing.Size(330, 20);
-            this.chkSecurity_Wlan_CELLting.Tag = "WLAN settings";
-            this.chkSecurity_Wlan_CELLting.Text = "WLAN settings";
-            this.chkSecurity_Wlan_CELLting.UseVisualStyleBackColor = true;
+            this.chkSecurity_Wlan_Setting.Location = new System.Drawing.Point(0, 216);
+            this.chkSecurity_Wlan_Setting.Name = "chkSecurity_Wlan_Setting";
+            this.chkSecurity_Wlan_Setting.Size = new System.Drawing.Size(330, 20);
+            this.chkSecurity_Wlan_Setting.Tag = "WLAN settings";
+            this.chkSecurity_Wlan_Setting.Text = "WLAN settings";
+            this.chkSecurity_Wlan_Setting.UseVisualStyleBackColor = true;
             // 
             // chkSecurity_Security
             // 
@@ -8344,7 +8344,7 @@ namespace RenraTro
             this.tabSymbology_1D.ResumeLayout(false);
             this.tbcSymbology.ResumeLayout(false);
             this.panFileName.ResumeLayout(false);
-            this.panSecurity_CELLting.ResumeLayout(false);
+            this.panSecurity_Setting.ResumeLayout(false);
             this.panSecurity_Check.ResumeLayout(false);
             this.panFunction.ResumeLayout(false);
             this.panInit_DataDeletion.ResumeLayout(false);

@@ -15,7 +15,7 @@ namespace RenraTro
         /// item values while doing so. Saved=true writes the result back through WriteFormItem.
         /// Changed=true first resets all eight items to their defaults.
         /// </summary>
-        private void LvwForm_Celltings(bool Saved, bool Changed)
+        private void LvwForm_Settings(bool Saved, bool Changed)
         {
             //Data type setting
             string[] Type ={ "Nil", "Text", "Integer", "Real", "Letter", "Auto [+/-]", "Boolean","Lookup", "Fixed Data", "Prompt", "Counter", "Passdown", "Extension", "Pause", "Alphmeric" };
@@ -560,7 +560,7 @@ namespace RenraTro
             rdoForm_Lookup1.Enabled = zacFile.lookup[0].number_of_field > 0;
             rdoForm_Lookup2.Enabled = zacFile.lookup[1].number_of_field > 0;
             rdoForm_Lookup3.Enabled = zacFile.lookup[2].number_of_field > 0;
-            LvwForm_Celltings(false, false);
+            LvwForm_Settings(false, false);
         }
         #region Form tab
         #region Form2
@@ -663,7 +663,7 @@ namespace RenraTro
                 }
 
                 //Save form subitems data
-                LvwForm_Celltings(true, false);
+                LvwForm_Settings(true, false);
             }
         }
 
@@ -734,7 +734,7 @@ namespace RenraTro
             CheckFormSettings();
 
             //Save form subitems data
-            LvwForm_Celltings(true, chkForm_MSQI.Checked);
+            LvwForm_Settings(true, chkForm_MSQI.Checked);
         }
 
         private void btnForm_Stamp_Click(object sender, EventArgs e)
@@ -849,7 +849,7 @@ namespace RenraTro
             if (Setting || selectedItem == null) return;
             lvwForm.Items[idxFormItem].SubItems[column].Text = text;
             WriteFormItem();
-            LvwForm_Celltings(true, false);
+            LvwForm_Settings(true, false);
         }
 
         private void cbxForm_DataType_SelectedIndexChanged(object sender, EventArgs e)
@@ -956,7 +956,7 @@ namespace RenraTro
             dialog.ShowDialog();
             dialog.Dispose();
 
-            LvwForm_Celltings(true, false);
+            LvwForm_Settings(true, false);
             if (!ZAC_SaveFile) ZAC_Chenged(false);
         }
       

@@ -438,7 +438,7 @@ namespace RenraTro
                 case ZAC.ENUM_PROMPT.Miscellaneous: idx = 1; tCount = 12; break;
                 case ZAC.ENUM_PROMPT.Upload: idx = 2; tCount = 5; break;
                 case ZAC.ENUM_PROMPT.Utilities: idx = 3; tCount = 8; break;
-                case ZAC.ENUM_PROMPT.Program_CELLtings: idx = 4; tCount = 9; break;
+                case ZAC.ENUM_PROMPT.Program_Settings: idx = 4; tCount = 9; break;
                 case ZAC.ENUM_PROMPT.Delete_Data: idx = 5; tCount = 4; break;
                 case ZAC.ENUM_PROMPT.Memory_Power: idx = 6; tCount = 4; break;
                 case ZAC.ENUM_PROMPT.Load_Lookup_File: idx = 7; tCount = 7; break;
@@ -448,8 +448,8 @@ namespace RenraTro
                 case ZAC.ENUM_PROMPT.Backlight: idx = 11; tCount = 4; break;
                 case ZAC.ENUM_PROMPT.Data_Deletion: idx = 12; tCount = 5; break;
                 case ZAC.ENUM_PROMPT.Entry_Option: idx = 13; tCount = 6; break;
-                case ZAC.ENUM_PROMPT.View_CELLtings: idx = 14; tCount = 8; break;
-                case ZAC.ENUM_PROMPT.Mobile_CELLtings: idx = 15; tCount = 3; break;
+                case ZAC.ENUM_PROMPT.View_Settings: idx = 14; tCount = 8; break;
+                case ZAC.ENUM_PROMPT.Mobile_Settings: idx = 15; tCount = 3; break;
                 case ZAC.ENUM_PROMPT.Modem: idx = 16; tCount = 4; break;
                 case ZAC.ENUM_PROMPT.Confirm: idx = 17; tCount = 4; break;
                 case ZAC.ENUM_PROMPT.System_Fault: idx = 18; tCount = 3; break;
@@ -827,10 +827,10 @@ namespace RenraTro
             for (int i = 0; i < 7; i++) cbxFunc[i].SelectedIndex = zacFile.function_key.fn[i];
 
             txtSecurity_Password.Text = SiftArrayToString(zacFile.security.Password10, 0, zacFile.security.Password10.Length);
-            chkSecurity_CELLtings.Checked = (zacFile.security.Settings == 1);
+            chkSecurity_Settings.Checked = (zacFile.security.Settings == 1);
             chkSecurity_EditData.Checked = (zacFile.security.EditData == 1);
             chkSecurity_DeleteData.Checked = (zacFile.security.DeleteData == 1);
-            chkSecurity_CELLDateTime.Checked = (zacFile.security.SetDateTime == 1);
+            chkSecurity_SetDateTime.Checked = (zacFile.security.SetDateTime == 1);
             chkSecurity_LoadApplication.Checked = (zacFile.security.LoadApplication == 1);
             chkSecurity_LoadLookup.Checked = (zacFile.security.LoadLookupFile == 1);
             chkSecurity_KeyClick.Checked = (zacFile.security.KeyClick == 1);

@@ -130,10 +130,10 @@ namespace RenraTro
             // CheckedChanged, so the matching security bytes are written too unless Setting is on.
             if (Conversions.ToString(txtSecurity_Password.Text) == Conversions.ToString(""))
             {
-				chkSecurity_CELLtings.Checked = false;
+				chkSecurity_Settings.Checked = false;
 				chkSecurity_EditData.Checked = false;
                 chkSecurity_DeleteData.Checked = false;
-                chkSecurity_CELLDateTime.Checked = false;
+                chkSecurity_SetDateTime.Checked = false;
                 chkSecurity_LoadApplication.Checked = false;
                 chkSecurity_LoadLookup.Checked = false;
                 chkSecurity_Backlight.Checked = false;
@@ -142,15 +142,15 @@ namespace RenraTro
 			this.ZAC_Chenged(false);
 		}
 
-		private void chkSecurity_CELLtings_CheckedChanged(object sender, EventArgs e)
+		private void chkSecurity_Settings_CheckedChanged(object sender, EventArgs e)
 		{
 			// The panel is disabled while this right is checked and enabled otherwise; it is set
 			// before the Setting check so it follows the box during loading as well.
-			panSecurity_CELLting.Enabled = true;
+			panSecurity_Setting.Enabled = true;
 			
-            if (chkSecurity_CELLtings.Checked)
+            if (chkSecurity_Settings.Checked)
             {
-				panSecurity_CELLting.Enabled = false;
+				panSecurity_Setting.Enabled = false;
 			}
 			ReleaseFocus();
 			
@@ -158,7 +158,7 @@ namespace RenraTro
             {
 				return;
 			}
-			zacFile.security.Settings = (byte)(chkSecurity_CELLtings.Checked ? 1 : 0);
+			zacFile.security.Settings = (byte)(chkSecurity_Settings.Checked ? 1 : 0);
 			this.ZAC_Chenged(false);
 		}
 
@@ -186,7 +186,7 @@ namespace RenraTro
 			this.ZAC_Chenged(false);
 		}
 
-		private void chkSecurity_CELLDateTime_CheckedChanged(object sender, EventArgs e)
+		private void chkSecurity_SetDateTime_CheckedChanged(object sender, EventArgs e)
 		{
 			ReleaseFocus();
             
@@ -194,7 +194,7 @@ namespace RenraTro
             {
 				return;
 			}
-			zacFile.security.SetDateTime = (byte)(chkSecurity_CELLDateTime.Checked ? 1 : 0);
+			zacFile.security.SetDateTime = (byte)(chkSecurity_SetDateTime.Checked ? 1 : 0);
 			this.ZAC_Chenged(false);
 		}
 
@@ -511,10 +511,10 @@ namespace RenraTro
 			// Emptying the password here also unchecks the dependent rights through its
 			// TextChanged handler.
 			txtSecurity_Password.Text = "";
-			chkSecurity_CELLtings.Checked = false;
+			chkSecurity_Settings.Checked = false;
 			chkSecurity_EditData.Checked = false;
 			chkSecurity_DeleteData.Checked = false;
-			chkSecurity_CELLDateTime.Checked = false;
+			chkSecurity_SetDateTime.Checked = false;
 			chkSecurity_LoadApplication.Checked = false;
 			chkSecurity_LoadLookup.Checked = false;
 			chkSecurity_KeyClick.Checked = false;
@@ -527,7 +527,7 @@ namespace RenraTro
 			chkSecurity_DataDeletion.Checked = false;
 			chkSecurity_EntryOption.Checked = false;
 			chkSecurity_WarningBeep.Checked = false;
-			chkSecurity_Wlan_CELLting.Checked = false;
+			chkSecurity_Wlan_Setting.Checked = false;
 			chkSecurity_Security.Checked = false;
 			chkSecurity_AllowUpload.Checked = false;
 			txtSecurity_Password5.Text = "";
