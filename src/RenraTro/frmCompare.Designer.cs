@@ -26,8 +26,8 @@ namespace RenraTro
             this.label4 = new System.Windows.Forms.Label();
             this.lblData = new System.Windows.Forms.Label();
             this.txtMaxVale = new System.Windows.Forms.TextBox();
+            this.btnComparisonOK = new System.Windows.Forms.Button();
             this.btnComparisonCancel = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
             this.gbxComparison.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -188,35 +188,35 @@ namespace RenraTro
             this.txtMaxVale.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMaxVale_KeyPress);
             this.txtMaxVale.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtMaxVale_KeyUp);
             // 
+            // btnComparisonOK
+            // 
+            this.btnComparisonOK.Location = new System.Drawing.Point(115, 236);
+            this.btnComparisonOK.Name = "btnComparisonOK";
+            this.btnComparisonOK.Size = new System.Drawing.Size(71, 26);
+            this.btnComparisonOK.TabIndex = 3;
+            this.btnComparisonOK.Tag = "OK";
+            this.btnComparisonOK.Text = "OK";
+            this.btnComparisonOK.UseVisualStyleBackColor = true;
+            this.btnComparisonOK.Click += new System.EventHandler(this.btnComparisonOK_Click);
+            // 
             // btnComparisonCancel
             // 
-            this.btnComparisonCancel.Location = new System.Drawing.Point(115, 236);
+            this.btnComparisonCancel.Location = new System.Drawing.Point(207, 236);
             this.btnComparisonCancel.Name = "btnComparisonCancel";
             this.btnComparisonCancel.Size = new System.Drawing.Size(71, 26);
-            this.btnComparisonCancel.TabIndex = 3;
-            this.btnComparisonCancel.Tag = "OK";
-            this.btnComparisonCancel.Text = "OK";
+            this.btnComparisonCancel.TabIndex = 4;
+            this.btnComparisonCancel.Tag = "Cancel";
+            this.btnComparisonCancel.Text = "Cancel";
             this.btnComparisonCancel.UseVisualStyleBackColor = true;
             this.btnComparisonCancel.Click += new System.EventHandler(this.btnComparisonCancel_Click);
-            // 
-            // button2
-            // 
-            this.button2.Location = new System.Drawing.Point(207, 236);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(71, 26);
-            this.button2.TabIndex = 4;
-            this.button2.Tag = "Cancel";
-            this.button2.Text = "Cancel";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
             // 
             // frmCompare
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(392, 271);
-            this.Controls.Add(this.button2);
             this.Controls.Add(this.btnComparisonCancel);
+            this.Controls.Add(this.btnComparisonOK);
             this.Controls.Add(this.gbxComparison);
             this.Controls.Add(this.cbxOperators);
             this.Controls.Add(this.label1);
@@ -245,7 +245,7 @@ namespace RenraTro
         private System.Windows.Forms.Label lblData;
         private System.Windows.Forms.TextBox txtMaxVale;
         private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Button btnComparisonOK;
         private System.Windows.Forms.Button btnComparisonCancel;
-        private System.Windows.Forms.Button button2;
     }
 }

@@ -237,17 +237,17 @@ namespace RenraTro
         }
 
         /// <summary>
-        /// This is the Cancel button; it closes without writing anything.
+        /// Closes without writing anything.
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void btnComparisonCancel_Click(object sender, EventArgs e)
         {
             this.Close();
         }
 
         /// <summary>
-        /// This is the OK button; it writes the settings before closing.
+        /// Writes the settings before closing.
         /// </summary>
-        private void btnComparisonCancel_Click(object sender, EventArgs e)
+        private void btnComparisonOK_Click(object sender, EventArgs e)
         {
             WriteFormItem();
             this.Close();

@@ -433,7 +433,7 @@ namespace RenraTro.Tests
                     {
                         Ui.Find<ComboBox>(compare, "cbxOperators").SelectedIndex = 0;
                         Ui.Find<TextBox>(compare, "txtMaxVale").Text = "300";
-                        Ui.Find<Button>(compare, "btnComparisonCancel").PerformClick();
+                        Ui.Find<Button>(compare, "btnComparisonOK").PerformClick();
                     });
                     dialog.Close();
                 });
@@ -455,7 +455,7 @@ namespace RenraTro.Tests
                             Ui.Find<TextBox>(compare, "txtMaxVale").Text = "";
                             Ui.Find<ComboBox>(compare, "cbxOperators").SelectedIndex = (int)frmCompare.Operators.BETWEEN;
                             shown += " " + Ui.Find<TextBox>(compare, "txtMixValue").Text;
-                            Ui.Find<Button>(compare, "btnComparisonCancel").PerformClick();
+                            Ui.Find<Button>(compare, "btnComparisonOK").PerformClick();
                         }
                         finally { compare.Close(); }
                     });
