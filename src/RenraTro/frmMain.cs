@@ -279,8 +279,8 @@ namespace RenraTro
                 StreamWriter sw = new StreamWriter(cdc + "zbxcdc.txt", false, Encoding.ASCII);
                 sw.WriteLine("VCOM Installer");
 
-                // proj_alias is read here before the project-name switch below assigns it, so this
-                // line uses whatever value it holds at this point.
+                // frmInitialize's Load, shown above, has already set proj_alias from the assembly
+                // name; the project-name switch below sets it again.
                 switch (proj_alias)
                 {
                     case ZAC.PROJ_NAME.PRIRIRO:
