@@ -673,7 +673,8 @@ namespace RenraTro
             else
             {
                 // UPC-A has no enable bit of its own in the image, so it takes its enable setting
-                // from EAN-13. Its check-digit setting comes from the UPC-A check-digit bit. Leading zero is always on.
+                // from EAN-13. Its check-digit setting comes from the UPC-A check-digit bit.
+                // Leading zero is always on.
                 zacFile.ccd.upc.UPCA_Enable = (zacFile.symbology.Ean13a.Enable == 1) ? true : false;
                 zacFile.ccd.upc.UPCE_Enable = (zacFile.symbology.Upce.Enable == 1) ? true : false;
                 zacFile.ccd.upc.UPCA_LeadingZero = true;

@@ -173,28 +173,19 @@ namespace RenraTro
         /// </summary>
         private void txtMaxVale_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (txtMaxVale.Text != "")
-            {
-                if(e.KeyChar==8) return;    // Allow BackSpace
+            if(e.KeyChar==8) return;    // Allow BackSpace
 
-                if(!(e.KeyChar.CompareTo('0')>=0 && e.KeyChar.CompareTo('9')<=0))
-                {
-                    if(e.KeyChar.CompareTo('\b')!=0) e.Handled=true;
-                }
+            if(!(e.KeyChar.CompareTo('0')>=0 && e.KeyChar.CompareTo('9')<=0))
+            {
+                if(e.KeyChar.CompareTo('\b')!=0) e.Handled=true;
             }
-            else if(!(e.KeyChar.CompareTo('0')>=0 && e.KeyChar.CompareTo('9')<=0) && e.KeyChar!=8) e.Handled=true;
         }
 
         private void txtMixValue_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (txtMixValue.Text != "")
-            {
-                if (e.KeyChar == 8) return;    // Allow BackSpace
+            if (e.KeyChar == 8) return;    // Allow BackSpace
 
-                if (!(e.KeyChar.CompareTo('0') >= 0 && e.KeyChar.CompareTo('9') <= 0))
-                    e.Handled = true;
-            }
-            else if (!(e.KeyChar.CompareTo('0') >= 0 && e.KeyChar.CompareTo('9') <= 0) && e.KeyChar != 8)
+            if (!(e.KeyChar.CompareTo('0') >= 0 && e.KeyChar.CompareTo('9') <= 0))
                 e.Handled = true;
         }
 
@@ -254,9 +245,9 @@ namespace RenraTro
         }
 
         /// <summary>
-        /// Each limit whose box holds a number is written as the low two bytes of the int, low byte first: 300 becomes 0x2C,
-        /// 0x01. Min is written only for BETWEEN, so other operators leave the stored min
-        /// unchanged.
+        /// Each limit whose box holds a number is written as the low two bytes of the int, low
+        /// byte first: 300 becomes 0x2C, 0x01. Min is written only for BETWEEN, so other operators
+        /// leave the stored min unchanged.
         /// </summary>
         private void WriteFormItem()
         {
