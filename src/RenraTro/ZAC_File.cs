@@ -713,9 +713,9 @@ namespace RenraTro
                 zac.ccd.code11.Max = package[x + 44];
 
                 //Matrix 25
-                zac.ccd.matrix25.Enable = Try_Bit(package[x + 46], 0);
-                zac.ccd.matrix25.SendCheckDigit = Try_Bit(package[x + 46], 6);
-                zac.ccd.matrix25.CheckDigitVerification = Try_Bit(package[x + 46], 7);
+                zac.ccd.matrix25.Enable = Try_Bit(package[x + 45], 0);
+                zac.ccd.matrix25.SendCheckDigit = Try_Bit(package[x + 45], 6);
+                zac.ccd.matrix25.CheckDigitVerification = Try_Bit(package[x + 45], 7);
                 zac.ccd.matrix25.Min = package[x + 46];
                 zac.ccd.matrix25.Max = package[x + 47];
 

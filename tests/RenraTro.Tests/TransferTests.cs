@@ -92,6 +92,8 @@ namespace RenraTro.Tests
                     frmMain.zacFile.symbology.Inter25.TCD = 0;
                     frmMain.zacFile.symbology.Matrix25.VCD = 1;
                     frmMain.zacFile.symbology.Matrix25.TCD = 0;
+                    frmMain.zacFile.ccd.matrix25.Enable = frmMain.zacFile.ccd.matrix25.CheckDigitVerification = true;
+                    frmMain.zacFile.ccd.matrix25.SendCheckDigit = false;
                     byte codabar = frmMain.zacFile.symbology.Codabar.Enable = (byte)(1 - frmMain.zacFile.symbology.Codabar.Enable);
                     using (frmSendApplication send = new frmSendApplication(frmMain.zacFile))
                     {
@@ -122,6 +124,8 @@ namespace RenraTro.Tests
                     Assert.Equal(4, received.initial.Key_Click);
                     Assert.Equal(new byte[] { 1, 0, 1, 0, codabar }, new[] { received.symbology.Italian.TCD, received.symbology.Inter25.TCD,
                         received.symbology.Matrix25.VCD, received.symbology.Matrix25.TCD, received.symbology.Codabar.Enable });
+                    Assert.Equal(new[] { true, false, true }, new[] { received.ccd.matrix25.Enable, received.ccd.matrix25.SendCheckDigit,
+                        received.ccd.matrix25.CheckDigitVerification });
                     Assert.Equal(frmMain.zacFile.startup.prompt[30].data.Select(Ui.Text), received.startup.prompt[30].data.Select(Ui.Text));
                 });
             }
