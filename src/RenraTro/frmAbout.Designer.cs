@@ -54,6 +54,7 @@ namespace RenraTro
             this.lklMail.Name = "lklMail";
             this.lklMail.Size = new System.Drawing.Size(255, 16);
             this.lklMail.TabIndex = 47;
+            this.lklMail.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lklMail_LinkClicked);
             // 
             // lklWebSite
             // 
@@ -62,6 +63,7 @@ namespace RenraTro
             this.lklWebSite.Name = "lklWebSite";
             this.lklWebSite.Size = new System.Drawing.Size(255, 16);
             this.lklWebSite.TabIndex = 46;
+            this.lklWebSite.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lklWebSite_LinkClicked);
             // 
             // lblAddress
             // 
