@@ -286,7 +286,7 @@ namespace RenraTro
             // not expect pass straight through.
             zacFile.initial.Stay_LCD_ms = rawdata[18607];
             zacFile.initial.Key_Click = rawdata[18711];
-            zacFile.initial.Backlight = rawdata[18859];
+            zacFile.initial.Backlight = rawdata[18603];
             zacFile.initial.Backlight_Idle = rawdata[18604];
             zacFile.initial.Warning_Beep = rawdata[18713];
             zacFile.initial.Good_Read = rawdata[18712];
@@ -329,10 +329,9 @@ namespace RenraTro
             zacFile.security.SetDateTime=rawdata[18611];
             zacFile.security.LoadApplication=rawdata[18612];
             zacFile.security.LoadLookupFile=rawdata[18613]; 
-            // KeyClick and MobileLink are both read from the same byte, 18629.
-            zacFile.security.KeyClick=rawdata[18629];
+            zacFile.security.KeyClick=rawdata[18714];
             zacFile.security.BarcodeGoodRead = rawdata[18715];
-            zacFile.security.MobileLink=rawdata[18629];
+            zacFile.security.MobileLink=rawdata[18722];
             zacFile.security.UploadPort=rawdata[18614];
             zacFile.security.DownloadPort=rawdata[18615];
             zacFile.security.Baudrate=rawdata[18616];
@@ -395,13 +394,13 @@ namespace RenraTro
             // The aiming duration is not read from the image and is always 3.
             zacFile.ccd.Aiming_Duration = 0x03;
 
-            zacFile.symbology.CodeID_Enable = rawdata[18983];
+            zacFile.symbology.CodeID_Enable = rawdata[18658];
             int IDcount;
-            // Fifteen 2-byte code IDs start at 18984. Entry n takes bytes 18984+2n and 18985+2n.
+            // Fifteen 2-byte code IDs start at 18659. Entry n takes bytes 18659+2n and 18660+2n.
             for (IDcount = 0; IDcount < 15; IDcount++)
             {
-                zacFile.symbology.codeid[IDcount].ID[0] = rawdata[18984 + IDcount * 2 + 0];
-                zacFile.symbology.codeid[IDcount].ID[1] = rawdata[18984 + IDcount * 2 + 1];
+                zacFile.symbology.codeid[IDcount].ID[0] = rawdata[18659 + IDcount * 2 + 0];
+                zacFile.symbology.codeid[IDcount].ID[1] = rawdata[18659 + IDcount * 2 + 1];
             }
 
             // Each flag becomes 1 or 0 from one bit; Try_Bit takes the byte and a bit index from 7

@@ -446,13 +446,13 @@ namespace RenraTro
             }
             {
                 //codeid
-                zacFile.symbology.CodeID_Enable = rawdata[18983];
-                // Fifteen two-byte code ID pairs start at 18984, so pair i sits at 18984 + 2i. The
-                // last pair ends at byte 19013.
+                zacFile.symbology.CodeID_Enable = rawdata[18658];
+                // Fifteen two-byte code ID pairs start at 18659, so pair i sits at 18659 + 2i. The
+                // last pair ends at byte 18688.
                 for (int i = 0; i < 15; ++i)
                 {
-                    zacFile.symbology.codeid[i].ID[0] = rawdata[18984 + (i * 2)];
-                    zacFile.symbology.codeid[i].ID[1] = rawdata[18984 + (i * 2) + 1];
+                    zacFile.symbology.codeid[i].ID[0] = rawdata[18659 + (i * 2)];
+                    zacFile.symbology.codeid[i].ID[1] = rawdata[18659 + (i * 2) + 1];
                 }
                 //code39
                 zacFile.symbology.Code39.Enable = (byte)(Try_Bit(rawdata[12],7) ? 1 : 0);

@@ -414,7 +414,7 @@ namespace RenraTro
             zacFile.security.Baudrate = rawdata[18616];
             zacFile.security.Backlight = rawdata[18617];
             zacFile.security.DataDeletion = rawdata[18618];
-            zacFile.security.EntryOptions = rawdata[18629];
+            zacFile.security.EntryOptions = rawdata[18619];
             zacFile.security.WarningBeep = rawdata[18716];
             zacFile.security.AllowUploadAGX = rawdata[18834];
             zacFile.security.Password5 = ExtractByteArray(rawdata, 18835, 5);
@@ -468,13 +468,13 @@ namespace RenraTro
             zacFile.ccd.TimeOut = rawdata[33];
             zacFile.ccd.Aiming_Duration = 3;
 
-            zacFile.symbology.CodeID_Enable = rawdata[18983];
+            zacFile.symbology.CodeID_Enable = rawdata[18658];
             // The fifteen code IDs are stored as consecutive byte pairs. For example, entry 14
-            // reads bytes 19012 and 19013.
+            // reads bytes 18687 and 18688.
             for (int i = 0; i < 15; i++)
             {
-                zacFile.symbology.codeid[i].ID[0] = rawdata[18984 + i * 2];
-                zacFile.symbology.codeid[i].ID[1] = rawdata[18984 + i * 2 + 1];
+                zacFile.symbology.codeid[i].ID[0] = rawdata[18659 + i * 2];
+                zacFile.symbology.codeid[i].ID[1] = rawdata[18659 + i * 2 + 1];
             }
             // Each single-bit option becomes 0 or 1. Bytes 12..16 and 34 mostly hold enable flags,
             // while 17..23 hold check-digit and conversion flags.

@@ -35,6 +35,36 @@ namespace RenraTro.Tests
             Assert.Equal("MY MENU", Ui.Text(file.menu[0].caption));
         }
 
+        /// <summary>
+        /// 8070, 8300 and 8370 images keep their settings where the program sends them: backlight
+        /// at 18603, entry options at 18619, the password from 18620, the code IDs from 18658, key
+        /// click at 18714 and mobile link at 18722.
+        /// </summary>
+        [Theory]
+        [InlineData("8070")]
+        [InlineData("8300")]
+        [InlineData("8370")]
+        public void SettingsLoadFromTheirOwnBytes(string header)
+        {
+            string path = Image(header, 16115, "", "");
+            byte[] image = File.ReadAllBytes(path);
+            image[18603] = 1;
+            image[18619] = 1;
+            Encoding.ASCII.GetBytes("1234567890").CopyTo(image, 18620);
+            image[18658] = 1;
+            Encoding.ASCII.GetBytes("AB").CopyTo(image, 18659);
+            image[18714] = 1;
+            image[18722] = 1;
+            File.WriteAllBytes(path, image);
+
+            ZAC zac = new ZAC();
+            ZAC.ZACFile file = new ZAC.ZACFile();
+            Assert.True(zac.LoadAGX_ToZAC(path, ref file));
+            Assert.Equal(new byte[] { 1, 1, 1, 1 }, new[] { file.initial.Backlight, file.security.EntryOptions, file.security.KeyClick, file.security.MobileLink });
+            Assert.Equal(1, file.symbology.CodeID_Enable);
+            Assert.Equal("AB", Encoding.ASCII.GetString(file.symbology.codeid[0].ID));
+        }
+
         [Fact]
         public void UnknownHeaderIsRefused()
         {
